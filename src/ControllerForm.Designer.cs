@@ -190,7 +190,7 @@ public class ControllerForm : System.Windows.Forms.Form
         Table[2, 0] = 0;
     }
 
-    public Array ComputeOffsets()
+    public short[] ComputeOffsets()
     {
         byte i;
         var offsets = new short[2];
@@ -251,7 +251,7 @@ public class ControllerForm : System.Windows.Forms.Form
                 Table[0, 0] = Table[0, i];
         }
 
-        if (My.MyProject.Forms.Form1.Sw[0])
+        if (My.MyProject.Forms.Form1.Switches[0])
         {
             Table[1, 0] = 1;
             Table[2, 0]++;
@@ -308,10 +308,10 @@ public class ControllerForm : System.Windows.Forms.Form
         selectedIndex = Btn_Arw_nr;
 
         Table[PLt, selectedIndex] = Table[PNw, selectedIndex];
-        Table[PNw, selectedIndex] = My.MyProject.Forms.Form1.cp[selectedIndex];
+        Table[PNw, selectedIndex] = My.MyProject.Forms.Form1.CursorCoords[selectedIndex];
 
         bool on;
-        if (My.MyProject.Forms.Form1.Sw[selectedIndex])
+        if (My.MyProject.Forms.Form1.Switches[selectedIndex])
         {
             Table[Bst, selectedIndex] = 1;
             Table[AutoTimer, selectedIndex]++;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 public partial class Form1 : Form
 {
+        private Panel _PanelGs0;
         internal virtual Panel PanelGs0
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -21,6 +22,7 @@ public partial class Form1 : Form
             }
         }
 
+        private GroupBox _GBAbt;
         internal virtual GroupBox GBAbt
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -35,6 +37,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _Label1;
         internal virtual Label Label1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -49,6 +52,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _Label3;
         internal virtual Label Label3
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -63,6 +67,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _Label17;
         internal virtual Label Label17
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -77,6 +82,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Button _ButtonAbt1;
         internal virtual Button ButtonAbt1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -99,6 +105,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Button _ButtonAbt2;
         internal virtual Button ButtonAbt2
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -123,6 +130,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _Label20;
         internal virtual Label Label20
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -137,6 +145,7 @@ public partial class Form1 : Form
             }
         }
 
+        private System.Diagnostics.Process _ProcessReadmeClose;
         internal virtual System.Diagnostics.Process ProcessReadmeClose
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -159,6 +168,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _Label42;
         internal virtual Label Label42
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -173,6 +183,7 @@ public partial class Form1 : Form
             }
         }
 
+        private NumericUpDown _NudGpAth;
         internal virtual NumericUpDown NudGpAth
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -187,6 +198,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Button _ButtonGsDbg;
         internal virtual Button ButtonGsDbg
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -209,6 +221,7 @@ public partial class Form1 : Form
             }
         }
 
+        private RichTextBox _RichTextBoxAbt;
         internal virtual RichTextBox RichTextBoxAbt
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -231,6 +244,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _LabelGsS1;
         internal virtual Label LabelGsS1
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -245,6 +259,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _LabelGsS2;
         internal virtual Label LabelGsS2
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -259,6 +274,7 @@ public partial class Form1 : Form
             }
         }
 
+        private Label _LabelGsS3;
         internal virtual Label LabelGsS3
         {
             [System.Diagnostics.DebuggerNonUserCode()]
@@ -273,6 +289,7 @@ public partial class Form1 : Form
             }
         }
 
+        private System.Windows.Forms.Timer _Timer3;
         internal virtual System.Windows.Forms.Timer Timer3
         {
             [System.Diagnostics.DebuggerNonUserCode()]

@@ -336,11 +336,11 @@ public partial class Form1 : System.Windows.Forms.Form {
                 BottomPanelDefault = false;
             }
             if (eGpanel) {
-                ApplyGSettings(AboutAction.update);
+                ApplyGamepadSettings(AboutAction.update);
                 eGpanel = false;
             }
             if (GamepadDefaultPending) {
-                ApplyGSettings(AboutAction.Set_default_value);
+                ApplyGamepadSettings(AboutAction.Set_default_value);
                 GamepadDefaultPending = false;
             }
             if (!(GamepadStarted || GamepadCheckPending || GamepadFaulted)) {

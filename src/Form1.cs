@@ -9,6 +9,28 @@ using My;
 
 public partial class Form1 : Form
 {
+    private System.ComponentModel.IContainer components;
+    internal string title, prog, vers, CopyrightNotice, url, BuildTag, inifn;
+    internal Label ReadyLabel;
+    internal Button CloseButton, btnmin;
+    internal bool Busy, DebugMode, GamepadFaulted, ActionPending, eExit, eMinimized, ePpanel, PanelDefaultPending, eBpanel,
+        BottomPanelDefault, ScreenKeyFlag, eSpanel, ShortcutDefaultPending, eGpanel, GamepadDefaultPending, eGinit,
+        GamepadCheckPending, eMouse, sBpanel, sPpanel, sGpanel, sEpanel, Mask, msgShown, CtrlLocked, ShiftLocked,
+        MouseLeftLocked, readmeopen, GamepadStarted, IsCursorAtLeft, IsCursorAtTop, IsCursorAtRight, IsCursorAtBottom;
+    internal byte AthleteIndex, DebugCount, MouseIndex, GamepadSlot;
+    internal short[] ScreenCoords, CursorCoords, PanelMMd, MapCounts;
+    internal short PanelMMtop, PanelMMleft;
+    internal short[,] Coordinates;
+    internal bool[] JustPressed, Switches;
+    internal byte[] GamepadButtons;
+    internal byte[,] GamepadButtonMap;
+    internal string[,] MessagePairs, msgPrev;
+    internal Label[] msgL;
+    internal RadioButton[,] GripRadioButtons;
+    internal Process HelperProcess;
+    internal System.Threading.Mutex objmutex;
+    internal System.Drawing.Point MousePoint;
+
     /// <summary>
     /// Fields get their starting values before InitializeComponent runs, so any designer code that
     /// reads or overwrites them sees these values first.
