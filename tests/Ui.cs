@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -7,12 +9,15 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Runs every test's form work on one STA thread, as the program runs on its one UI thread, and
-/// starts each test on a fresh window with no ini file and the gamepad unplugged.
+/// starts each test on a fresh window with no ini file, the cursor in the middle of the screen
+/// and the timers left to the test.
 /// </summary>
 internal static class Ui
 {
+    private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
     private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
     internal static readonly string PadFile = Path.Combine(Path.GetTempPath(), "tests-pad-" + Guid.NewGuid().ToString("N"));
+    internal const string Centre = "32767 32767";
 
     static Ui()
     {
@@ -41,7 +46,18 @@ internal static class Ui
             done.Wait();
         }
         if (error != null)
-            throw new Exception(error.Message, error);
+            throw new Exception(error.ToString());
+    }
+
+    /// <summary>Runs a test on a fresh form whose gamepad was found (pad) or looked for in vain (null).</summary>
+    internal static void With(Action<Form1> body, string pad = Centre)
+    {
+        Run(() =>
+        {
+            Form1 form = Start(pad);
+            try { body(form); }
+            finally { Dispose(form); }
+        });
     }
 
     /// <summary>Sets the gamepad stand-in: null unplugs it, else "x y buttons…".</summary>
@@ -59,17 +75,25 @@ internal static class Ui
     }
 
     /// <summary>
-    /// The default Form1 instance, loaded as Main's Application.Run loads it. Closing it ends the
-    /// process (Environment.Exit in FormClosed), so that handler is taken off for the tests.
+    /// The default Form1 instance, loaded as Main's Application.Run loads it, then the gamepad
+    /// looked for as Timer3 does when a pad is given. Closing ends the process (Environment.Exit
+    /// in FormClosed), so that handler is taken off for the tests.
     /// </summary>
-    internal static Form1 Start(string pad = "32767 32767", bool keepIni = false)
+    internal static Form1 Start(string pad = Centre, bool keepIni = false)
     {
         Pad(pad);
         if (!keepIni)
             File.Delete(IniPath);
+        Cursor.Position = new Point(640, 512);
         Form1 form = My.MyProject.Forms.Form1;
         form.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), form, "Form1_FormClosed");
         form.Show();
+        form.Timer3.Enabled = false;
+        if (pad != null)
+        {
+            Call(form, "Timer3_Tick", form, EventArgs.Empty);
+            form.Timer1.Enabled = false;
+        }
         return form;
     }
 
@@ -82,18 +106,58 @@ internal static class Ui
         My.MyProject.Forms.ControllerForm.Dispose();
     }
 
-    /// <summary>Calls a private handler of the form, as its event would.</summary>
+    /// <summary>Calls a private member, as its event or its caller would.</summary>
     internal static object Call(object target, string method, params object[] args)
     {
-        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        return target.GetType().GetMethod(method, Members).Invoke(target, args);
     }
 
-    internal static void Tick(Form1 form, int times = 1)
+    internal static object Get(object target, string field)
     {
+        return target.GetType().GetField(field, Members).GetValue(target);
+    }
+
+    /// <summary>Timer1's ticks, with the pad in the given state.</summary>
+    internal static void Tick(Form1 form, string pad, int times = 1)
+    {
+        Pad(pad);
         for (int i = 0; i < times; i++)
-        {
             Call(form, "Timer1_Tick", form, EventArgs.Empty);
-            form.Busy = false;
+    }
+
+    /// <summary>The lines the action prints on standard output.</summary>
+    internal static List<string> Output(Action action)
+    {
+        TextWriter old = Console.Out;
+        StringWriter writer = new StringWriter();
+        Console.SetOut(writer);
+        try { action(); }
+        finally { Console.SetOut(old); }
+        return new List<string>(writer.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+    }
+
+    /// <summary>The texts of the message boxes the action shows, each closed as it opens.</summary>
+    internal static List<string> MessageBoxes(Action action)
+    {
+        List<string> shown = new List<string>();
+        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+        {
+            timer.Interval = 20;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms)
+                {
+                    if (box.GetType().Name == "MessageBoxForm")
+                    {
+                        shown.Add((string)Get(box, "msgbox_text"));
+                        box.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            action();
         }
+        return shown;
     }
 }
