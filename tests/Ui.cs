@@ -7,6 +7,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
+// The tests share one window, the cursor, the ini file and standard output: one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Runs every test's form work on one STA thread, as the program runs on its one UI thread, and
 /// starts each test on a fresh window with no ini file, the cursor in the middle of the screen
@@ -99,6 +102,8 @@ internal static class Ui
 
     internal static void Dispose(Form1 form)
     {
+        // Timer1_Tick starts Timer1 again after it closed the window: stopped here for good.
+        form.Timer1.Enabled = false;
         form.objmutex.ReleaseMutex();
         form.objmutex.Close();
         form.Dispose();
