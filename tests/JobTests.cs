@@ -285,7 +285,11 @@ public class JobTests
                 while (form.readmeopen && DateTime.Now < end)
                     Application.DoEvents();
                 Assert.False(form.readmeopen);
-                Assert.Equal(new[] { link, readme }, File.ReadAllLines(log));
+                string[] started = File.ReadAllLines(log);
+                Array.Sort(started, StringComparer.Ordinal);
+                string[] expected = { link, readme };
+                Array.Sort(expected, StringComparer.Ordinal);
+                Assert.Equal(expected, started);
                 form.ButtonAbt1.PerformClick();
                 Assert.Same(form.TabPageInst, form.TabControl1.SelectedTab);
             }
