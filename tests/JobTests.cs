@@ -219,7 +219,9 @@ public class JobTests
             Assert.True(form.DebugMode && form.GroupBoxGdebug.Visible);
             form.ButtonGdflt.PerformClick();
             Ui.Tick(form, Ui.Centre);
-            Assert.True(form.RadioButtonGsS1.Checked && form.GripRadioButtons[5, 5].Checked);
+            Assert.True(form.RadioButtonGsS1.Checked);
+            for (int i = 1; i <= 14; i++)
+                Assert.True(form.GripRadioButtons[i, i <= 6 ? i : 0].Checked);
             Assert.Equal(5, form.GamepadButtonMap[2, 5]);
         });
     }
@@ -331,10 +333,14 @@ public class JobTests
     }
 
     [Fact]
-    public void WindowDragsMinimisesAndClosesReleasingTheKeys()
+    public void WindowShowsReadyDragsMinimisesAndClosesReleasingTheKeys()
     {
         Ui.With(form =>
         {
+            Ui.Call(form, "OnDeactivate", EventArgs.Empty);
+            Assert.Equal(Color.Black, form.ReadyLabel.BackColor);
+            Ui.Call(form, "OnActivated", EventArgs.Empty);
+            Assert.Equal(Color.LawnGreen, form.ReadyLabel.BackColor);
             Point start = form.Location;
             Ui.Call(form, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
             Ui.Call(form, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));

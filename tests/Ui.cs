@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 // The tests share one window, the cursor, the ini file and standard output: one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -60,6 +61,7 @@ internal static class Ui
             Form1 form = Start(pad);
             try { body(form); }
             finally { Dispose(form); }
+            Assert.Empty(MessageBoxes(() => { }));
         });
     }
 
@@ -84,6 +86,14 @@ internal static class Ui
     /// </summary>
     internal static Form1 Start(string pad = Centre, bool keepIni = false)
     {
+        if (closer == null)
+        {
+            closer = new System.Windows.Forms.Timer();
+            closer.Interval = 20;
+            closer.Tick += CloseMessageBoxes;
+            closer.Start();
+        }
+        boxes.Clear();
         Pad(pad);
         if (!keepIni)
             File.Delete(IniPath);
@@ -141,28 +151,33 @@ internal static class Ui
         return new List<string>(writer.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
     }
 
-    /// <summary>The texts of the message boxes the action shows, each closed as it opens.</summary>
+    /// <summary>
+    /// Every message box is closed as it opens (its modal loop runs the closer's timer) and its
+    /// text noted, so no test can hang on one. With fails a test that met one it did not expect.
+    /// </summary>
+    private static readonly List<string> boxes = new List<string>();
+    private static System.Windows.Forms.Timer closer;
+
+    private static void CloseMessageBoxes(object sender, EventArgs e)
+    {
+        foreach (Form box in Application.OpenForms)
+        {
+            if (box.GetType().Name == "MessageBoxForm" && box.Visible)
+            {
+                boxes.Add((string)Get(box, "msgbox_text"));
+                box.Close();
+                break;
+            }
+        }
+    }
+
+    /// <summary>The texts of the message boxes the action shows.</summary>
     internal static List<string> MessageBoxes(Action action)
     {
-        List<string> shown = new List<string>();
-        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
-        {
-            timer.Interval = 20;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms)
-                {
-                    if (box.GetType().Name == "MessageBoxForm")
-                    {
-                        shown.Add((string)Get(box, "msgbox_text"));
-                        box.Close();
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            action();
-        }
+        boxes.Clear();
+        action();
+        List<string> shown = new List<string>(boxes);
+        boxes.Clear();
         return shown;
     }
 }
