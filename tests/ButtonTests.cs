@@ -1,13 +1,10 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Xunit;
 
-/// <summary>RunMouseButtonStates: the steps of the left (B1) and right (B2) buttons.</summary>
+/// <summary>RunMouseButtonStates: the steps of the left (Ui.B1) and right (Ui.B2) buttons.</summary>
 public class ButtonTests
 {
-    private const string B1 = "32767 32767 0";
-    private const string B2 = "32767 32767 1";
-    private const string Up = "32767 0";
-
     /// <summary>Holds the pad state for some ticks, then releases for three; the lines printed.</summary>
     private static List<string> Hold(Form1 form, string pad, int ticks)
     {
@@ -40,19 +37,19 @@ public class ButtonTests
     {
         Ui.With(form =>
         {
-            Assert.Equal(new[] { "Left Down", "Left Up", "Left Down", "Left Up" }, Hold(form, B1, 5));
-            Assert.Equal(new[] { "Left Down", "nothing" }, Hold(form, B1, 15));
+            Assert.Equal(new[] { "Left Down", "Left Up", "Left Down", "Left Up" }, Hold(form, Ui.B1, 5));
+            Assert.Equal(new[] { "Left Down", "nothing" }, Hold(form, Ui.B1, 15));
             Assert.True(form.MouseLeftLocked);
-            Assert.Equal(new[] { "mouselup" }, Hold(form, B1, 1));
+            Assert.Equal(new[] { "mouselup" }, Hold(form, Ui.B1, 1));
             Assert.False(form.MouseLeftLocked);
-            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, B1, 25));
+            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, Ui.B1, 25));
             Assert.Equal("[矢印キー]モード", form.MessagePairs[5, 0]);
-            Assert.Equal(new[] { "Up Arrow" }, Ui.Output(() => Ui.Tick(form, Up)));
-            Assert.Empty(Hold(form, B1, 1));
-            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, B1, 35));
-            Assert.Equal(new[] { "Shift + Up" }, Ui.Output(() => Ui.Tick(form, Up)));
-            Assert.Empty(Hold(form, B1, 1));
-            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, B1, 45));
+            Assert.Equal(new[] { "Up Arrow" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
+            Assert.Empty(Hold(form, Ui.B1, 1));
+            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, Ui.B1, 35));
+            Assert.Equal(new[] { "Shift + Up" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
+            Assert.Empty(Hold(form, Ui.B1, 1));
+            Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, Ui.B1, 45));
             Assert.Equal(0, form.GamepadButtons[5]);
         });
     }
@@ -63,7 +60,7 @@ public class ButtonTests
         Ui.With(form =>
         {
             form.NudB00.Value = 4;
-            Hold(form, B1, 15);
+            Hold(form, Ui.B1, 15);
             Assert.True(form.MouseLeftLocked);
             List<string> lines = Ui.Output(() => Ui.Tick(form, Ui.Centre, 3));
             Assert.Equal(new[] { "Left Up" }, lines);
@@ -72,56 +69,49 @@ public class ButtonTests
         });
     }
 
-    [Theory]
-    [InlineData(0, "○:ダブルクリック")]
-    [InlineData(1, "○:ドラッグモード")]
-    [InlineData(2, "○:矢印キーモード")]
-    [InlineData(3, "○:Shit+矢印キーモード")]
-    public void LeftButtonModeSwitchedOffIsPassedOver(int box, string hint)
-    {
-        Ui.With(form =>
-        {
-            List<string> all = new List<string> { "○:ダブルクリック", "○:ドラッグモード", "○:矢印キーモード", "○:Shit+矢印キーモード" };
-            new[] { form.CheckBoxB12, form.CheckBoxB13, form.CheckBoxB14, form.CheckBoxB15 }[box].Checked = true;
-            all.Remove(hint);
-            Assert.Equal(all, Hints(form, B1, 5, 50));
-        });
-    }
-
     [Fact]
     public void RightButtonHeldLongerGivesWheelCtrlShiftAndEdit()
     {
         Ui.With(form =>
         {
-            Assert.Empty(Hold(form, B2, 12));
-            Assert.Equal(new[] { "Wheel Up" }, Ui.Output(() => Ui.Tick(form, Up)));
-            Assert.Empty(Hold(form, B2, 1));
-            Assert.Equal(new[] { "Ctrl Down" }, Hold(form, B2, 22));
+            Assert.Empty(Hold(form, Ui.B2, 12));
+            Assert.Equal(new[] { "Wheel Up" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
+            Assert.Empty(Hold(form, Ui.B2, 1));
+            Assert.Equal(new[] { "Ctrl Down" }, Hold(form, Ui.B2, 22));
             Assert.True(form.CtrlLocked);
-            Assert.Equal(new[] { "Ctrl Up" }, Hold(form, B2, 22));
+            Assert.Equal(new[] { "Ctrl Up" }, Hold(form, Ui.B2, 22));
             Assert.False(form.CtrlLocked);
-            Assert.Equal(new[] { "Shift Down" }, Hold(form, B2, 32));
+            Assert.Equal(new[] { "Shift Down" }, Hold(form, Ui.B2, 32));
             Assert.True(form.ShiftLocked);
-            Assert.Equal(new[] { "Shift up" }, Hold(form, B2, 22));
-            Assert.Empty(Hold(form, B2, 42));
+            Assert.Equal(new[] { "Shift up" }, Hold(form, Ui.B2, 22));
+            Assert.Empty(Hold(form, Ui.B2, 42));
             Assert.Equal("右でキャンセル◎", form.MessagePairs[6, 1]);
-            Assert.Equal(new[] { "Cut" }, Ui.Output(() => Ui.Tick(form, Up)));
+            Assert.Equal(new[] { "Cut" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
         });
     }
 
     [Theory]
-    [InlineData(0, "ホイール：○")]
-    [InlineData(1, "Ctrlロックモード：○")]
-    [InlineData(2, "Shiftロックモード：○")]
-    [InlineData(3, "編集モード：○")]
-    public void RightButtonModeSwitchedOffIsPassedOver(int box, string hint)
+    [InlineData(5, 0)]
+    [InlineData(5, 1)]
+    [InlineData(5, 2)]
+    [InlineData(5, 3)]
+    [InlineData(6, 0)]
+    [InlineData(6, 1)]
+    [InlineData(6, 2)]
+    [InlineData(6, 3)]
+    public void ModeSwitchedOffIsPassedOver(int entry, int box)
     {
         Ui.With(form =>
         {
-            List<string> all = new List<string> { "ホイール：○", "Ctrlロックモード：○", "Shiftロックモード：○", "編集モード：○" };
-            new[] { form.CheckBoxB22, form.CheckBoxB23, form.CheckBoxB24, form.CheckBoxB25 }[box].Checked = true;
-            all.Remove(hint);
-            Assert.Equal(all, Hints(form, B2, 6, 50));
+            List<string> hints = entry == 5
+                ? new List<string> { "○:ダブルクリック", "○:ドラッグモード", "○:矢印キーモード", "○:Shit+矢印キーモード" }
+                : new List<string> { "ホイール：○", "Ctrlロックモード：○", "Shiftロックモード：○", "編集モード：○" };
+            CheckBox[] off = entry == 5
+                ? new[] { form.CheckBoxB12, form.CheckBoxB13, form.CheckBoxB14, form.CheckBoxB15 }
+                : new[] { form.CheckBoxB22, form.CheckBoxB23, form.CheckBoxB24, form.CheckBoxB25 };
+            off[box].Checked = true;
+            hints.RemoveAt(box);
+            Assert.Equal(hints, Hints(form, entry == 5 ? Ui.B1 : Ui.B2, entry, 50));
         });
     }
 }

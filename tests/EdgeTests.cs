@@ -6,11 +6,6 @@ using Xunit;
 /// <summary>Timer1_Tick's screen edges and corners (GamepadButtons[0]), and the six-input stop.</summary>
 public class EdgeTests
 {
-    private const string Up = "32767 0";
-    private const string Down = "32767 65535";
-    private const string Left = "0 32767";
-    private const string Right = "65535 32767";
-
     /// <summary>Pushes the cursor against the edge at (x, y) and lets go, then holds the pad.</summary>
     private static List<string> At(Form1 form, int x, int y, string towards, string pad, int ticks)
     {
@@ -24,9 +19,9 @@ public class EdgeTests
     }
 
     [Theory]
-    [InlineData(640, 1023, Down, 1, "Page Down")]
-    [InlineData(0, 512, Left, 2, "Left Arrow")]
-    [InlineData(1279, 512, Right, 3, "Right Arrow")]
+    [InlineData(640, 1023, Ui.Down, 1, "Page Down")]
+    [InlineData(0, 512, Ui.Left, 2, "Left Arrow")]
+    [InlineData(1279, 512, Ui.Right, 3, "Right Arrow")]
     public void PushingAgainstAnEdgeRepeatsItsKeyAfterItsOwnDelay(int x, int y, string pad, int delay, string key)
     {
         Ui.With(form =>
@@ -46,7 +41,7 @@ public class EdgeTests
     {
         Ui.With(form =>
         {
-            Assert.Empty(At(form, 640, 0, Up, Down, 5));
+            Assert.Empty(At(form, 640, 0, Ui.Up, Ui.Down, 5));
             Assert.Equal(10, form.GamepadButtons[0]);
             Assert.Equal("", form.MessagePairs[1, 1]);
             Assert.True(Cursor.Position.Y > 0);
@@ -54,10 +49,10 @@ public class EdgeTests
     }
 
     [Theory]
-    [InlineData(0, 0, "0 0", Left, new[] { "Ctrl Down", "Ctrl Up" })]
-    [InlineData(1279, 0, "65535 0", Right, new[] { "Shift Down", "Shift Up" })]
-    [InlineData(1279, 1023, "65535 65535", Down, new[] { "Win Down", "D", "Win Up", "Win Down", "D", "Win Up" })]
-    [InlineData(0, 1023, "0 65535", Down, new string[0])]
+    [InlineData(0, 0, "0 0", Ui.Left, new[] { "Ctrl Down", "Ctrl Up" })]
+    [InlineData(1279, 0, "65535 0", Ui.Right, new[] { "Shift Down", "Shift Up" })]
+    [InlineData(1279, 1023, "65535 65535", Ui.Down, new[] { "Win Down", "D", "Win Up", "Win Down", "D", "Win Up" })]
+    [InlineData(0, 1023, "0 65535", Ui.Down, new string[0])]
     public void CornersLockCtrlOrShiftOrShowTheDesktop(int x, int y, string towards, string pad, string[] expected)
     {
         Ui.With(form =>

@@ -8,9 +8,6 @@ using Xunit;
 /// <summary>One test for each job the program offers, through the program's own joins.</summary>
 public class JobTests
 {
-    private const string Up = "32767 0";
-    private const string B1 = "32767 32767 0";
-
     [Fact]
     public void StartShowsTheWindowReadsTheIniAndFindsThePad()
     {
@@ -62,7 +59,7 @@ public class JobTests
             for (int i = 0; i < 24; i++)
             {
                 int before = Cursor.Position.Y;
-                Ui.Tick(form, Up);
+                Ui.Tick(form, Ui.Up);
                 steps.Add(before - Cursor.Position.Y);
             }
             // The P tab's numbers: the first step (初速), its wait, the acceleration and the top speed.
@@ -81,7 +78,7 @@ public class JobTests
         {
             List<string> lines = Ui.Output(() =>
             {
-                Ui.Tick(form, B1);
+                Ui.Tick(form, Ui.B1);
                 Ui.Tick(form, Ui.Centre);
             });
             Assert.Equal(new[] { "Left Down", "Left Up" }, lines);
@@ -112,7 +109,7 @@ public class JobTests
             List<string> lines = Ui.Output(() =>
             {
                 Ui.Tick(form, Ui.Centre);
-                Ui.Tick(form, Up, 5);
+                Ui.Tick(form, Ui.Up, 5);
             });
             Assert.Equal(new[] { "Page Up", "Page Up" }, lines);
             Assert.Equal(0, Cursor.Position.Y);
@@ -125,7 +122,7 @@ public class JobTests
         Ui.With(form =>
         {
             form.NudBmsg.Value = 50;
-            Ui.Output(() => Ui.Tick(form, B1, 5));
+            Ui.Output(() => Ui.Tick(form, Ui.B1, 5));
             Form2 message = My.MyProject.Forms.Form2;
             Assert.True(message.Visible);
             Assert.Equal("○:ダブルクリック", message.Label0.Text);
@@ -210,12 +207,12 @@ public class JobTests
             Ui.Tick(form, Ui.Centre);
             List<string> lines = Ui.Output(() =>
             {
-                Ui.Tick(form, B1);
+                Ui.Tick(form, Ui.B1);
                 Ui.Tick(form, Ui.Centre, 2);
             });
             Assert.Equal(new[] { "Right Down", "Right Up" }, lines);
             form.ButtonGsDbg.PerformClick();
-            Ui.Tick(form, Up);
+            Ui.Tick(form, Ui.Up);
             Assert.True(form.DebugMode && form.GroupBoxGdebug.Visible);
             form.ButtonGdflt.PerformClick();
             Ui.Tick(form, Ui.Centre);
@@ -316,7 +313,7 @@ public class JobTests
             form.TabControl1.SelectedTab = form.TabPageG;
             form.ButtonGsDbg.PerformClick();
             form.TabControl1.SelectedTab = form.TabPageP;
-            Ui.Tick(form, Up);
+            Ui.Tick(form, Ui.Up);
             Assert.True(form.PanelPdbg.Visible);
             form.ButtonPdbg.PerformClick();
             ControllerForm table = My.MyProject.Forms.ControllerForm;

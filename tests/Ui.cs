@@ -22,6 +22,12 @@ internal static class Ui
     private static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
     internal static readonly string PadFile = Path.Combine(Path.GetTempPath(), "tests-pad-" + Guid.NewGuid().ToString("N"));
     internal const string Centre = "32767 32767";
+    internal const string Up = "32767 0";
+    internal const string Down = "32767 65535";
+    internal const string Left = "0 32767";
+    internal const string Right = "65535 32767";
+    internal const string B1 = "32767 32767 0";
+    internal const string B2 = "32767 32767 1";
 
     static Ui()
     {
