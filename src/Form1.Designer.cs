@@ -3609,6 +3609,7 @@ public partial class Form1 : Form
 		GroupBoxGdebug.Name = "GroupBoxGdebug";
 		GroupBoxGdebug.Size = new Size(150, 60);
 		GroupBoxGdebug.Text = "デバッグ";
+		GroupBoxGdebug.Visible = false;
 		// 
 		// PanelGs0
 		// 
