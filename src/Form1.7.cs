@@ -148,7 +148,28 @@ public partial class Form1 : Form
 
     private void RichTextBoxAbt_LinkClicked(object sender, LinkClickedEventArgs e)
     {
-        Process.Start(e.LinkText);
+        ProcessStartInfo start = new ProcessStartInfo();
+        SetOpener(start, e.LinkText);
+        Process.Start(start);
+    }
+
+    /// <summary>
+    /// Opens the target with the system's opener. Mono hands a document or a URL to no opener
+    /// itself, so on Linux the desktop's opener, xdg-open, is named.
+    /// </summary>
+    private static void SetOpener(ProcessStartInfo start, string target)
+    {
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+        {
+            start.FileName = "xdg-open";
+            start.Arguments = "\"" + target + "\"";
+            start.UseShellExecute = false;
+        }
+        else
+        {
+            start.FileName = target;
+            start.UseShellExecute = true;
+        }
     }
 
     private void ButtonAbt2_Click(object sender, EventArgs e)
@@ -157,8 +178,7 @@ public partial class Form1 : Form
         {
             return;
         }
-        ProcessReadmeClose.StartInfo.FileName = Path.Combine(Application.StartupPath, "readme.txt");
-        ProcessReadmeClose.StartInfo.UseShellExecute = true;
+        SetOpener(ProcessReadmeClose.StartInfo, Path.Combine(Application.StartupPath, "readme.txt"));
         ProcessReadmeClose.EnableRaisingEvents = true;
         ProcessReadmeClose.Start();
         readmeopen = true;

@@ -261,22 +261,22 @@ public class JobTests
     }
 
     [Fact]
-    public void AboutLinkAndReadmeAreStartedWithTheSystem()
+    public void AboutLinkAndReadmeOpenWithTheSystemsOpener()
     {
         Ui.With(form =>
         {
-            // Mono hands no document to a desktop opener here, so an executable stands for the
-            // link's target and for the readme: the system starts each as it is given.
-            string log = Path.GetTempFileName();
-            string readme = Path.Combine(Application.StartupPath, "readme.txt");
-            string text = File.ReadAllText(readme);
-            string link = Path.Combine(Path.GetTempPath(), "tests-link-" + Guid.NewGuid().ToString("N"));
+            // The desktop's opener, xdg-open, stood in by one that notes what it is given.
+            string folder = Path.Combine(Path.GetTempPath(), "tests-opener-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string log = Path.Combine(folder, "opened");
+            File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(folder, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
             try
             {
-                Executable(link, log);
-                Executable(readme, log);
                 form.TabControl1.SelectedTab = form.TabPageAbt;
-                Ui.Call(form, "RichTextBoxAbt_LinkClicked", form.RichTextBoxAbt, new LinkClickedEventArgs(link));
+                Ui.Call(form, "RichTextBoxAbt_LinkClicked", form.RichTextBoxAbt, new LinkClickedEventArgs(form.url));
                 form.ButtonAbt2.PerformClick();
                 form.ButtonAbt2.PerformClick();
                 Assert.True(form.readmeopen);
@@ -284,25 +284,18 @@ public class JobTests
                 while (form.readmeopen && DateTime.Now < end)
                     Application.DoEvents();
                 Assert.False(form.readmeopen);
-                string[] started = File.ReadAllLines(log);
-                Array.Sort(started, StringComparer.Ordinal);
-                string[] expected = { link, readme };
-                Array.Sort(expected, StringComparer.Ordinal);
-                Assert.Equal(expected, started);
+                string[] opened = File.ReadAllLines(log);
+                Array.Sort(opened, StringComparer.Ordinal);
+                Assert.Equal(new[] { Path.Combine(Application.StartupPath, "readme.txt"), form.url }, opened);
+                Assert.True(File.Exists(opened[0]));
                 form.ButtonAbt1.PerformClick();
                 Assert.Same(form.TabPageInst, form.TabControl1.SelectedTab);
             }
             finally
             {
-                File.WriteAllText(readme, text);
+                Environment.SetEnvironmentVariable("PATH", path);
             }
         });
-    }
-
-    private static void Executable(string path, string log)
-    {
-        File.WriteAllText(path, "#!/bin/sh\necho \"$0\" >> '" + log + "'\n");
-        System.Diagnostics.Process.Start("chmod", "+x " + path).WaitForExit();
     }
 
     [Fact]
