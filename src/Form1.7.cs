@@ -44,6 +44,7 @@ public partial class Form1 : Form
                         GamepadButtonMap[k, i] = (byte)(i <= 6 ? i : 0);
                 }
                 RadioButtonGsS1.Checked = true;
+                // No type is 0, so update takes the checked type as a new one and shows its map.
                 GamepadSlot = 0;
                 ApplyGamepadSettings(AboutAction.update);
                 break;
