@@ -31,18 +31,16 @@ public static class ini
         }
         else
         {
-            int i = at + 1;
-            while (i < lines.Count && !lines[i].StartsWith("["))
+            int end;
+            int found = FindKey(lines, at, key, out end);
+            if (found >= 0)
             {
-                if (KeyOf(lines[i]) == key)
-                {
-                    lines[i] = key + "=" + value;
-                    System.IO.File.WriteAllLines(path, lines, Encoding.UTF8);
-                    return;
-                }
-                i++;
+                lines[found] = key + "=" + value;
             }
-            lines.Insert(i, key + "=" + value);
+            else
+            {
+                lines.Insert(end, key + "=" + value);
+            }
         }
         System.IO.File.WriteAllLines(path, lines, Encoding.UTF8);
     }
@@ -51,17 +49,9 @@ public static class ini
     {
         List<string> lines = ReadLines();
         int at = FindSection(lines, section);
-        if (at >= 0)
-        {
-            for (int i = at + 1; i < lines.Count && !lines[i].StartsWith("["); i++)
-            {
-                if (KeyOf(lines[i]) == key)
-                {
-                    return lines[i].Substring(lines[i].IndexOf('=') + 1);
-                }
-            }
-        }
-        return defaultValue;
+        int end;
+        int found = at < 0 ? -1 : FindKey(lines, at, key, out end);
+        return found < 0 ? defaultValue : lines[found].Substring(lines[found].IndexOf('=') + 1);
     }
 
     public static int GetI(string section, string key, int defaultValue)
@@ -82,6 +72,22 @@ public static class ini
     private static int FindSection(List<string> lines, string section)
     {
         return lines.IndexOf("[" + section + "]");
+    }
+
+    /// <summary>
+    /// The line of the key in the section whose header is line at, or -1; end is the line after
+    /// the section.
+    /// </summary>
+    private static int FindKey(List<string> lines, int at, string key, out int end)
+    {
+        for (end = at + 1; end < lines.Count && !lines[end].StartsWith("["); end++)
+        {
+            if (KeyOf(lines[end]) == key)
+            {
+                return end;
+            }
+        }
+        return -1;
     }
 
     private static string KeyOf(string line)
