@@ -47,10 +47,20 @@ public partial class Form1 : Form
             LabelMKctrl.BackColor = Color.LawnGreen;
             LabelMKctrl.ForeColor = Color.Black;
         }
+        else
+        {
+            LabelMKctrl.BackColor = Color.Black;
+            LabelMKctrl.ForeColor = Color.LawnGreen;
+        }
         if (ShiftLocked)
         {
             LabelMKshift.BackColor = Color.LawnGreen;
             LabelMKshift.ForeColor = Color.Black;
+        }
+        else
+        {
+            LabelMKshift.BackColor = Color.Black;
+            LabelMKshift.ForeColor = Color.LawnGreen;
         }
         // モード指定表示 #################################################  End
 

@@ -280,7 +280,7 @@ public partial class Form1 : System.Windows.Forms.Form
                         }
                     }
 
-                    nud[6, 0].Maximum = 255; nud[6, 1].Maximum = 255; nud[8, 1].Minimum = 0; nud[8, 1].Minimum = 0;
+                    nud[6, 0].Maximum = 255; nud[6, 1].Maximum = 255; nud[8, 0].Minimum = 0; nud[8, 1].Minimum = 0;
                     if (!DebugMode)
                         PanelPdbg.Visible = false;
                     break;
@@ -394,7 +394,7 @@ public partial class Form1 : System.Windows.Forms.Form
                         ControllerForm.Config[2, i] = Conversions.ToShort(NudPy2.Value);
                         ControllerForm.Config[3, i] = Conversions.ToShort(1 + NudPy4.Value);
                         ControllerForm.Config[4, i] = Conversions.ToShort(NudPy3.Value - 1);
-                        ControllerForm.Config[5, i] = Conversions.ToShort(NudPy5.Value * Math.Floor(Coordinates[0, 0] / (NudPx6.Value * 10)));
+                        ControllerForm.Config[5, i] = Conversions.ToShort(NudPy5.Value * Math.Floor(Coordinates[0, 0] / (NudPy6.Value * 10)));
                         ControllerForm.Config[8, i] = Conversions.ToShort(NudPy9.Value);
                         if (CBPbrkAsap.Checked)
                             ControllerForm.Config[9, i] = 0;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,6 +52,10 @@ public class ButtonTests
             Assert.Empty(Hold(form, Ui.B1, 1));
             Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, Ui.B1, 45));
             Assert.Equal(0, form.GamepadButtons[5]);
+            // The arrow mode waits NudB14 before the Shift+arrow mode, not NudB15.
+            form.NudB14.Value = 1;
+            Hold(form, Ui.B1, 25);
+            Assert.Equal(new[] { "Shift + Up" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
         });
     }
 
@@ -81,9 +86,11 @@ public class ButtonTests
             Assert.True(form.CtrlLocked);
             Assert.Equal(new[] { "Ctrl Up" }, Hold(form, Ui.B2, 22));
             Assert.False(form.CtrlLocked);
+            Assert.Equal(Color.Black, form.LabelMKctrl.BackColor);
             Assert.Equal(new[] { "Shift Down" }, Hold(form, Ui.B2, 32));
             Assert.True(form.ShiftLocked);
             Assert.Equal(new[] { "Shift up" }, Hold(form, Ui.B2, 22));
+            Assert.Equal(Color.Black, form.LabelMKshift.BackColor);
             Assert.Empty(Hold(form, Ui.B2, 42));
             Assert.Equal("右でキャンセル◎", form.MessagePairs[6, 1]);
             Assert.Equal(new[] { "Cut" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));

@@ -129,6 +129,8 @@ public class JobTests
             Assert.Equal(0.5, message.Opacity, 2);
             Assert.Equal(Cursor.Position.X + 6, message.Left);
             Assert.Equal(Cursor.Position.Y - message.Height - message.Label0.Height, message.Top);
+            // The left button's hint sits at the left edge, though the slots before it are empty.
+            Assert.Equal(1, message.Label0.Left);
         });
     }
 
@@ -145,8 +147,10 @@ public class JobTests
             Assert.Equal(7, ControllerForm.Config[1, ControllerForm.Right]);
             form.CBPsetYX.Checked = false;
             form.CBPbrkAsap.Checked = true;
+            form.NudPy6.Value = 5;
             Ui.Tick(form, Ui.Centre);
             Assert.True(form.NudPy1.Enabled);
+            Assert.Equal(5 * (1280 / 50), ControllerForm.Config[5, ControllerForm.Up]);
             Assert.Equal(0, ControllerForm.Config[9, ControllerForm.Up]);
             form.ButtonPdflt.PerformClick();
             Ui.Tick(form, Ui.Centre);
