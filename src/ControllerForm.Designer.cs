@@ -595,8 +595,8 @@ public class ControllerForm : System.Windows.Forms.Form
                         Table[StageStart, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
-
-                    Table[StageStart, selectedIndex] = 92;
+                    else
+                        Table[StageStart, selectedIndex] = 92;
 
                     switch (selectedIndex)
                     {
@@ -983,10 +983,20 @@ public class ControllerForm : System.Windows.Forms.Form
             }
         }
 
-        Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 1] / 100.0));
-        Config[7, 2] = (short)Math.Round(Table[12, 2] - Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 2] / 100.0));
-        Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 3] / 100.0));
-        Config[7, 4] = (short)Math.Round(Table[12, 4] - Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 4] / 100.0));
+        if (Config[6, 0] == 0)
+        {
+            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 1] / 100.0));
+            Config[7, 2] = (short)Math.Round(Table[12, 2] - Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 2] / 100.0));
+            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 3] / 100.0));
+            Config[7, 4] = (short)Math.Round(Table[12, 4] - Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 4] / 100.0));
+        }
+        else
+        {
+            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 2] - Table[16, 1]) * Config[6, 1] / 100.0) + Table[16, 1]);
+            Config[7, 2] = (short)Math.Round(Table[16, 2] - Microsoft.VisualBasic.Conversion.Int(Table[16, 2] * Config[6, 2] / 100.0));
+            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 4] - Table[16, 3]) * Config[6, 3] / 100.0) + Table[16, 3]);
+            Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
+        }
 
         {
             var forEndVariable2 = Config.GetLength(0) - 1;
@@ -1001,7 +1011,7 @@ public class ControllerForm : System.Windows.Forms.Form
 
         StTB.Text = "";
         StTB.Text = "==========";
-        StTB.Text += "\n\r";
+        StTB.Text += "\r\n";
         StTB.Text += "{";
         {
             var forEndVariable4 = Config.GetLength(0) - 1;
@@ -1024,8 +1034,8 @@ public class ControllerForm : System.Windows.Forms.Form
         }
 
         StTB.Text += "}";
-        StTB.Text += "\n\r";
-        StTB.Text += "==========\n\r";
+        StTB.Text += "\r\n";
+        StTB.Text += "==========\r\n";
 
         {
             var forEndVariable6 = txty.GetLength(0) - 1;
@@ -1035,12 +1045,12 @@ public class ControllerForm : System.Windows.Forms.Form
                 var forEndVariable7 = txty.GetLength(1) - 1;
                 for (j = 0; j <= forEndVariable7; j++)
                     StTB.Text += txty[i, j].Text + ",";
-                StTB.Text += "\n\r";
+                StTB.Text += "\r\n";
             }
         }
 
-        StTB.Text += "\n\r";
-        StTB.Text += "==========\n\r";
+        StTB.Text += "\r\n";
+        StTB.Text += "==========\r\n";
 
         {
             var forEndVariable8 = txty.GetLength(0) - 1;
