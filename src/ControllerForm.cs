@@ -146,15 +146,11 @@ public class ControllerForm : System.Windows.Forms.Form
     public static void ResetTable()
     {
         byte i;
+        for (i = 0; i < Table.GetLength(0); i++)
         {
-            var forEndVariable = Table.GetLength(0);
-            for (i = 0; i < forEndVariable; i++)
-            {
-                byte j;
-                var forEndVariable1 = Table.GetLength(1);
-                for (j = 0; j < forEndVariable1; j++)
-                    Table[i, j] = 0;
-            }
+            byte j;
+            for (j = 0; j < Table.GetLength(1); j++)
+                Table[i, j] = 0;
         }
 
         Table[12, 1] = (short)Screen.PrimaryScreen.Bounds.Top;
@@ -182,10 +178,8 @@ public class ControllerForm : System.Windows.Forms.Form
             Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
         }
 
-        {
-            for (i = 0; i <= 4; i++)
-                Table[0, i] = 0;
-        }
+        for (i = 0; i <= 4; i++)
+            Table[0, i] = 0;
 
         Table[2, 0] = 0;
     }
@@ -779,8 +773,7 @@ public class ControllerForm : System.Windows.Forms.Form
         if (Table[Disp, 0] == 1)
         {
             int i;
-            var forEndVariable = Table.GetLength(0);
-            for (i = 0; i < forEndVariable; i++)
+            for (i = 0; i < Table.GetLength(0); i++)
                 StP[i, selectedIndex].Text = Table[i, selectedIndex].ToString();
         }
     }
@@ -917,22 +910,18 @@ public class ControllerForm : System.Windows.Forms.Form
             StTB.BringToFront();
 
             int a;
-            var forEndVariable = Table.GetLength(0) - 1;
-            for (a = 0; a <= forEndVariable; a++)
+            for (a = 0; a <= Table.GetLength(0) - 1; a++)
             {
                 int b;
-                var forEndVariable1 = Table.GetLength(1) - 1;
-                for (b = 0; b <= forEndVariable1; b++)
+                for (b = 0; b <= Table.GetLength(1) - 1; b++)
                     StP[a, b].Text = Table[a, b].ToString();
             }
 
             int c;
-            var forEndVariable2 = Config.GetLength(0) - 1;
-            for (c = 0; c <= forEndVariable2; c++)
+            for (c = 0; c <= Config.GetLength(0) - 1; c++)
             {
                 int d;
-                var forEndVariable3 = StK.GetLength(1) - 1;
-                for (d = 0; d <= forEndVariable3; d++)
+                for (d = 0; d <= StK.GetLength(1) - 1; d++)
                 {
                     StK[c, d].Maximum = 10000;
                     StK[c, d].Value = (short)Math.Abs(Microsoft.VisualBasic.Conversion.Int(Config[c, d]));
@@ -972,15 +961,11 @@ public class ControllerForm : System.Windows.Forms.Form
     {
         byte i;
 
+        for (i = 0; i <= Config.GetLength(0) - 1; i++)
         {
-            var forEndVariable = Config.GetLength(0) - 1;
-            for (i = 0; i <= forEndVariable; i++)
-            {
-                byte j;
-                var forEndVariable1 = Config.GetLength(1) - 1;
-                for (j = 0; j <= forEndVariable1; j++)
-                    Config[i, j] = Convert.ToInt16(StK[i, j].Value);
-            }
+            byte j;
+            for (j = 0; j <= Config.GetLength(1) - 1; j++)
+                Config[i, j] = Convert.ToInt16(StK[i, j].Value);
         }
 
         if (Config[6, 0] == 0)
@@ -998,69 +983,53 @@ public class ControllerForm : System.Windows.Forms.Form
             Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
         }
 
+        for (i = 0; i <= Config.GetLength(0) - 1; i++)
         {
-            var forEndVariable2 = Config.GetLength(0) - 1;
-            for (i = 0; i <= forEndVariable2; i++)
-            {
-                byte j;
-                var forEndVariable3 = StK.GetLength(1) - 1;
-                for (j = 0; j <= forEndVariable3; j++)
-                    StK[i, j].Value = (short)Math.Abs(Microsoft.VisualBasic.Conversion.Int(Config[i, j]));
-            }
+            byte j;
+            for (j = 0; j <= StK.GetLength(1) - 1; j++)
+                StK[i, j].Value = (short)Math.Abs(Microsoft.VisualBasic.Conversion.Int(Config[i, j]));
         }
 
         StTB.Text = "";
         StTB.Text = "==========";
         StTB.Text += "\r\n";
         StTB.Text += "{";
+        for (i = 0; i <= Config.GetLength(0) - 1; i++)
         {
-            var forEndVariable4 = Config.GetLength(0) - 1;
-            for (i = 0; i <= forEndVariable4; i++)
+            StTB.Text += "{";
+            byte j;
+            for (j = 0; j <= Config.GetLength(1) - 1; j++)
             {
-                StTB.Text += "{";
-                byte j;
-                var forEndVariable5 = Config.GetLength(1) - 1;
-                for (j = 0; j <= forEndVariable5; j++)
-                {
-                    StTB.Text += Config[i, j].ToString();
-                    if (j != Config.GetLength(1) - 1)
-                        StTB.Text += ",";
-                }
-
-                StTB.Text += "}";
-                if (i != Config.GetLength(0) - 1)
+                StTB.Text += Config[i, j].ToString();
+                if (j != Config.GetLength(1) - 1)
                     StTB.Text += ",";
             }
+
+            StTB.Text += "}";
+            if (i != Config.GetLength(0) - 1)
+                StTB.Text += ",";
         }
 
         StTB.Text += "}";
         StTB.Text += "\r\n";
         StTB.Text += "==========\r\n";
 
+        for (i = 0; i <= txty.GetLength(0) - 1; i++)
         {
-            var forEndVariable6 = txty.GetLength(0) - 1;
-            for (i = 0; i <= forEndVariable6; i++)
-            {
-                byte j;
-                var forEndVariable7 = txty.GetLength(1) - 1;
-                for (j = 0; j <= forEndVariable7; j++)
-                    StTB.Text += txty[i, j].Text + ",";
-                StTB.Text += "\r\n";
-            }
+            byte j;
+            for (j = 0; j <= txty.GetLength(1) - 1; j++)
+                StTB.Text += txty[i, j].Text + ",";
+            StTB.Text += "\r\n";
         }
 
         StTB.Text += "\r\n";
         StTB.Text += "==========\r\n";
 
+        for (i = 0; i <= txty.GetLength(0) - 1; i++)
         {
-            var forEndVariable8 = txty.GetLength(0) - 1;
-            for (i = 0; i <= forEndVariable8; i++)
-            {
-                byte j;
-                var forEndVariable9 = txty.GetLength(1) - 1;
-                for (j = 0; j <= forEndVariable9; j++)
-                    ini.Write("str" + i.ToString(), j.ToString(), txty[i, j].Text.ToString());
-            }
+            byte j;
+            for (j = 0; j <= txty.GetLength(1) - 1; j++)
+                ini.Write("str" + i.ToString(), j.ToString(), txty[i, j].Text);
         }
     }
 
