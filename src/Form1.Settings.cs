@@ -42,12 +42,12 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             case AboutAction.Initialize:
                 NudB00.Maximum = 2000M; NudB00.Increment = 20;
-                for (byte i = 1, loopTo = (byte)(nud.GetUpperBound(0) - 4); i <= loopTo; i++)
+                for (byte i = 1; i <= nud.GetUpperBound(0) - 4; i++)
                 {
                     nud[i].Minimum = 1; nud[i].Value = 1; nud[i].Maximum = 10; nud[i].Increment = 1;
                 }
 
-                for (byte i = 11, loopTo1 = (byte)(nud.GetUpperBound(0) - 1); i <= loopTo1; i++)
+                for (byte i = 11; i <= nud.GetUpperBound(0) - 1; i++)
                 {
                     nud[i].Minimum = 1; nud[i].Value = 1; nud[i].Maximum = 100; nud[i].Increment = 1;
                 }
@@ -57,11 +57,9 @@ public partial class Form1 : System.Windows.Forms.Form
                 break;
             case AboutAction.Read_Ini_file_n_setup:
                 {
-                    var loopTo2 = (byte)(nud.GetLength(0) - 1);
-                    for (byte i = 0, loopTo3 = loopTo2; i <= loopTo3; i++)
+                    for (byte i = 0; i <= nud.GetLength(0) - 1; i++)
                         nud[i].Value = ini.GetI(sec, skey + "1-" + Conversions.ToString(i), dv[i]);
-                    var loopTo4 = (byte)(chkbx.GetLength(0) - 1);
-                    for (byte i = 0, loopTo5 = loopTo4; i <= loopTo5; i++)
+                    for (byte i = 0; i <= chkbx.GetLength(0) - 1; i++)
                     {
                         p = ini.GetI(sec, skey + "1-" + Conversions.ToString(i + nud.GetLength(0)), 0);
                         chkbx[i].Checked = p == 1;
@@ -72,22 +70,18 @@ public partial class Form1 : System.Windows.Forms.Form
 
             case AboutAction.Set_default_value:
                 {
-                    var loopTo6 = (byte)(nud.GetLength(0) - 1);
-                    for (byte i = 0, loopTo7 = loopTo6; i <= loopTo7; i++)
+                    for (byte i = 0; i <= nud.GetLength(0) - 1; i++)
                         nud[i].Value = dv[i];
-                    var loopTo8 = (byte)(chkbx.GetLength(0) - 1);
-                    for (byte i = 0, loopTo9 = loopTo8; i <= loopTo9; i++)
+                    for (byte i = 0; i <= chkbx.GetLength(0) - 1; i++)
                         chkbx[i].Checked = false;
                     break;
                 }
 
             case AboutAction.Write_to_Ini_file:
                 {
-                    var loopTo10 = (byte)(nud.GetLength(0) - 1);
-                    for (byte i = 0, loopTo11 = loopTo10; i <= loopTo11; i++)
+                    for (byte i = 0; i <= nud.GetLength(0) - 1; i++)
                         ini.Write(sec, skey + "1-" + Conversions.ToString(i), nud[i].Value.ToString());
-                    var loopTo12 = (byte)(chkbx.GetLength(0) - 1);
-                    for (byte i = 0, loopTo13 = loopTo12; i <= loopTo13; i++)
+                    for (byte i = 0; i <= chkbx.GetLength(0) - 1; i++)
                     {
                         if (chkbx[i].Checked)
                             p = 1;
@@ -104,30 +98,27 @@ public partial class Form1 : System.Windows.Forms.Form
     private void ApplySSettings(AboutAction what)
     {
         string sec = "s";
-        bool tf; byte i; string skey = "s"; int p; NumericUpDown[] nud = new NumericUpDown[4]; byte[] dv = new byte[4];
+        byte i; string skey = "s"; int p; NumericUpDown[] nud = new NumericUpDown[4]; byte[] dv = new byte[4];
         nud[0] = PageUpDelay; dv[0] = 10;
         nud[1] = PageDownDelay; dv[1] = 10;
         nud[2] = LeftArrowDelay; dv[2] = 10;
         nud[3] = RightArrowDelay; dv[3] = 10;
-        tf = true;
         switch (what)
         {
             case AboutAction.Initialize:
-                var loopTo = (byte)(nud.GetLength(0) - 1);
-                for (i = 0; i <= loopTo; i++)
+                for (i = 0; i <= nud.GetLength(0) - 1; i++)
                 {
                     nud[i].Enabled = true; nud[i].Minimum = 0; nud[i].Value = 50; nud[i].Maximum = 950; nud[i].Increment = 5; nud[i].BackColor = Color.Black; nud[i].ForeColor = Color.LawnGreen;
                 }
 
                 break;
             case AboutAction.Set_default_value:
-                var loopTo1 = (byte)(nud.GetLength(0) - 1);
-                for (i = 0; i <= loopTo1; i++)
+                for (i = 0; i <= nud.GetLength(0) - 1; i++)
                 {
                     nud[i].Enabled = true; nud[i].Value = dv[i];
                 }
 
-                EnableOptionCheckBox.Checked = tf;
+                EnableOptionCheckBox.Checked = true;
                 ApplySSettings(AboutAction.update);
                 break;
             case AboutAction.Write_to_Ini_file:
@@ -136,20 +127,14 @@ public partial class Form1 : System.Windows.Forms.Form
                 else
                     p = 0;
                 ini.Write(sec, skey + "1-" + Conversions.ToString(0), Conversions.ToString(p));
-                var loopTo2 = (byte)(nud.GetLength(0) - 1);
-                for (i = 0; i <= loopTo2; i++)
+                for (i = 0; i <= nud.GetLength(0) - 1; i++)
                     ini.Write(sec, skey + "1-" + Conversions.ToString(i + 1), nud[i].Value.ToString());
                 break;
             case AboutAction.Read_Ini_file_n_setup:
                 {
-                    if (tf)
-                        i = 1;
-                    else
-                        i = 0;
-                    p = ini.GetI(sec, skey + "1-" + Conversions.ToString(0), i);
+                    p = ini.GetI(sec, skey + "1-" + Conversions.ToString(0), 1);
                     EnableOptionCheckBox.Checked = p == 1;
-                    var loopTo3 = (byte)(nud.GetLength(0) - 1);
-                    for (i = 0; i <= loopTo3; i++)
+                    for (i = 0; i <= nud.GetLength(0) - 1; i++)
                     {
                         nud[i].Enabled = true; nud[i].Value = ini.GetI(sec, skey + "1-" + Conversions.ToString(i + 1), dv[i]);
                     }
@@ -161,16 +146,14 @@ public partial class Form1 : System.Windows.Forms.Form
             case AboutAction.update:
                 if (EnableOptionCheckBox.Checked)
                 {
-                    var loopTo4 = (byte)(nud.GetLength(0) - 1);
-                    for (i = 1; i <= loopTo4; i++)
+                    for (i = 1; i <= nud.GetLength(0) - 1; i++)
                     {
                         nud[i].Value = nud[0].Value; nud[i].Enabled = false;
                     }
                 }
                 else
                 {
-                    var loopTo5 = (byte)(nud.GetLength(0) - 1);
-                    for (i = 0; i <= loopTo5; i++)
+                    for (i = 0; i <= nud.GetLength(0) - 1; i++)
                         nud[i].Enabled = true;
                 }
 
@@ -270,11 +253,9 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             case AboutAction.Initialize:
                 {
-                    var loopTo = (byte)(nud.GetLength(0) - 1);
-                    for (i = 0; i <= loopTo; i++)
+                    for (i = 0; i <= nud.GetLength(0) - 1; i++)
                     {
-                        var loopTo1 = (byte)(nud.GetLength(1) - 1);
-                        for (j = 0; j <= loopTo1; j++)
+                        for (j = 0; j <= nud.GetLength(1) - 1; j++)
                         {
                             nud[i, j].Enabled = true; nud[i, j].Minimum = 1; nud[i, j].Value = 1; nud[i, j].Maximum = 10; nud[i, j].Increment = 1; nud[i, j].BackColor = Color.Black; nud[i, j].ForeColor = Color.LawnGreen;
                         }
@@ -288,11 +269,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
             case AboutAction.Set_default_value:
                 {
-                    var loopTo2 = (byte)(nud.GetLength(0) - 1);
-                    for (i = 0; i <= loopTo2; i++)
+                    for (i = 0; i <= nud.GetLength(0) - 1; i++)
                     {
-                        var loopTo3 = (byte)(nud.GetLength(1) - 1);
-                        for (j = 0; j <= loopTo3; j++)
+                        for (j = 0; j <= nud.GetLength(1) - 1; j++)
                         {
                             nud[i, j].Enabled = true; nud[i, j].Value = dv[i, j];
                         }
@@ -306,11 +285,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
             case AboutAction.Write_to_Ini_file:
                 {
-                    var loopTo4 = (byte)(nud.GetLength(1) - 1);
-                    for (j = 0; j <= loopTo4; j++)
+                    for (j = 0; j <= nud.GetLength(1) - 1; j++)
                     {
-                        var loopTo5 = (byte)(nud.GetLength(0) - 1);
-                        for (i = 0; i <= loopTo5; i++)
+                        for (i = 0; i <= nud.GetLength(0) - 1; i++)
                             ini.Write(sec, skey + Conversions.ToString(j) + "-" + Conversions.ToString(i), nud[i, j].Value.ToString());
                     }
 
@@ -334,11 +311,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
             case AboutAction.Read_Ini_file_n_setup:
                 {
-                    var loopTo6 = (byte)(nud.GetLength(1) - 1);
-                    for (j = 0; j <= loopTo6; j++)
+                    for (j = 0; j <= nud.GetLength(1) - 1; j++)
                     {
-                        var loopTo7 = (byte)(nud.GetLength(0) - 1);
-                        for (i = 0; i <= loopTo7; i++)
+                        for (i = 0; i <= nud.GetLength(0) - 1; i++)
                         {
                             nud[i, j].Enabled = true; nud[i, j].Value = ini.GetI(sec, skey + Conversions.ToString(j) + "-" + Conversions.ToString(i), dv[i, j]);
                         }
@@ -363,18 +338,11 @@ public partial class Form1 : System.Windows.Forms.Form
                     Coordinates[0, 1] = (short)scr.Height;
                     if (CBPsetYX.Checked)
                     {
-                        {
-                            var withBlock = NudPxsLt;
-                            NudPxsRt.Value = withBlock.Value; NudPxsRt.Enabled = false;
-                        }
+                        NudPxsRt.Value = NudPxsLt.Value; NudPxsRt.Enabled = false;
 
-                        {
-                            var withBlock1 = NudPysUp;
-                            NudPysDn.Value = withBlock1.Value; NudPysDn.Enabled = false;
-                        }
+                        NudPysDn.Value = NudPysUp.Value; NudPysDn.Enabled = false;
 
-                        var loopTo8 = (byte)(nud.GetLength(0) - 3);
-                        for (i = 0; i <= loopTo8; i++)
+                        for (i = 0; i <= nud.GetLength(0) - 3; i++)
                         {
                             nud[i, 1].Value = nud[i, 0].Value; nud[i, 1].Enabled = false;
                         }
@@ -383,8 +351,7 @@ public partial class Form1 : System.Windows.Forms.Form
                     {
                         NudPxsRt.Enabled = true;
                         NudPysDn.Enabled = true;
-                        var loopTo9 = (byte)(nud.GetLength(0) - 3);
-                        for (i = 0; i <= loopTo9; i++)
+                        for (i = 0; i <= nud.GetLength(0) - 3; i++)
                             nud[i, 1].Enabled = true;
                     }
 
@@ -500,34 +467,31 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         foreach (RadioButton btn in GroupBoxTwo.Controls)
         {
+            if (btn.Checked)
             {
-                var withBlock = btn;
-                if (withBlock.Checked)
+                btn.ForeColor = Color.Black;
+                btn.BackColor = Color.LawnGreen;
+                btn.FlatAppearance.CheckedBackColor = Color.LawnGreen;
+                string btnname = btn.Name;
+                if (btnname == "RadioButtonG1")
                 {
-                    withBlock.ForeColor = Color.Black;
-                    withBlock.BackColor = Color.LawnGreen;
-                    withBlock.FlatAppearance.CheckedBackColor = Color.LawnGreen;
-                    string btnname = withBlock.Name;
-                    if (btnname == "RadioButtonG1")
-                    {
-                        RadioButtonGsS1.Checked = true;
-                    }
-                    else if (btnname == "RadioButtonG2")
-                    {
-                        RadioButtonGsS2.Checked = true;
-                    }
-                    else if (btnname == "RadioButtonG3")
-                    {
-                        RadioButtonGsS3.Checked = true;
-                    }
+                    RadioButtonGsS1.Checked = true;
                 }
-                else
+                else if (btnname == "RadioButtonG2")
                 {
-                    withBlock.ForeColor = Color.LawnGreen;
-                    withBlock.BackColor = Color.Transparent;
-                    withBlock.FlatAppearance.MouseOverBackColor = Color.Transparent;
-                    withBlock.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
+                    RadioButtonGsS2.Checked = true;
                 }
+                else if (btnname == "RadioButtonG3")
+                {
+                    RadioButtonGsS3.Checked = true;
+                }
+            }
+            else
+            {
+                btn.ForeColor = Color.LawnGreen;
+                btn.BackColor = Color.Transparent;
+                btn.FlatAppearance.MouseOverBackColor = Color.Transparent;
+                btn.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
             }
         }
     }
@@ -541,34 +505,31 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         foreach (RadioButton btn in PanelGsS1.Controls)
         {
+            if (btn.Checked)
             {
-                var withBlock = btn;
-                if (withBlock.Checked)
+                btn.ForeColor = Color.Black;
+                btn.BackColor = Color.LawnGreen;
+                btn.FlatAppearance.CheckedBackColor = Color.LawnGreen;
+                string btnname = btn.Name;
+                if (btnname == "RadioButtonGsS1")
                 {
-                    withBlock.ForeColor = Color.Black;
-                    withBlock.BackColor = Color.LawnGreen;
-                    withBlock.FlatAppearance.CheckedBackColor = Color.LawnGreen;
-                    string btnname = withBlock.Name;
-                    if (btnname == "RadioButtonGsS1")
-                    {
-                        RadioButtonG1.Checked = true;
-                    }
-                    else if (btnname == "RadioButtonGsS2")
-                    {
-                        RadioButtonG2.Checked = true;
-                    }
-                    else if (btnname == "RadioButtonGsS3")
-                    {
-                        RadioButtonG3.Checked = true;
-                    }
+                    RadioButtonG1.Checked = true;
                 }
-                else
+                else if (btnname == "RadioButtonGsS2")
                 {
-                    withBlock.ForeColor = Color.LawnGreen;
-                    withBlock.BackColor = Color.Transparent;
-                    withBlock.FlatAppearance.MouseOverBackColor = Color.Transparent;
-                    withBlock.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
+                    RadioButtonG2.Checked = true;
                 }
+                else if (btnname == "RadioButtonGsS3")
+                {
+                    RadioButtonG3.Checked = true;
+                }
+            }
+            else
+            {
+                btn.ForeColor = Color.LawnGreen;
+                btn.BackColor = Color.Transparent;
+                btn.FlatAppearance.MouseOverBackColor = Color.Transparent;
+                btn.FlatAppearance.MouseDownBackColor = Color.LawnGreen;
             }
         }
 

@@ -494,8 +494,8 @@ public partial class Form1 : Form
             Coordinates[1, 1] = (short)Cursor.Position.Y;  
             Coordinates[3, 0] = Coordinates[1, 0];  
             Coordinates[3, 1] = Coordinates[1, 1];  
-            TBoxScX.Text = Conversions.ToString((int)Coordinates[0, 0]);  
-            TBoxScY.Text = Conversions.ToString((int)Coordinates[0, 1]);  
+            TBoxScX.Text = Conversions.ToString(Coordinates[0, 0]);  
+            TBoxScY.Text = Conversions.ToString(Coordinates[0, 1]);  
             // The original top and left of PanelMM are kept so the panel can be put back later.
             PanelMMtop = (short)PanelMM.Top;  
             PanelMMleft = (short)PanelMM.Left;  

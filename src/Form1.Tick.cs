@@ -6,7 +6,6 @@ using System.Drawing;
 public partial class Form1 : System.Windows.Forms.Form {
 
     private void Timer1_Tick(object sender, System.EventArgs e) {
-        bool Fa = true;
         if (Busy) {
             Busy = false;
             LabelMGSt.BackColor = System.Drawing.Color.LightYellow;
@@ -52,7 +51,6 @@ public partial class Form1 : System.Windows.Forms.Form {
         CursorCoords[2] = Coordinates[1, 1];
         CursorCoords[3] = Coordinates[1, 0];
         CursorCoords[4] = Coordinates[1, 0];
-        tmp = new short[2];
         tmp = My.MyProject.Forms.ControllerForm.ComputeOffsets();
         Coordinates[2, 0] = tmp[0];
         Coordinates[2, 1] = tmp[1];
@@ -190,7 +188,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                         MessagePairs[7, 1] = "";
                         GamepadButtons[0] = 10;
                     }
-                } else if (CtrlLocked == Fa) {
+                } else if (CtrlLocked) {
                     MessagePairs[7, 1] = "   Ctrlロック解除:←";
                     if (Switches[3]) {
                         MessagePairs[7, 0] = ""; MessagePairs[7, 1] = "";
@@ -223,7 +221,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                         MessagePairs[8, 1] = "";
                         GamepadButtons[0] = 10;
                     }
-                } else if (ShiftLocked == Fa) {
+                } else if (ShiftLocked) {
                     MessagePairs[8, 1] = "Shiftロック解除:→";
                     if (Switches[4]) {
                         MessagePairs[8, 0] = ""; MessagePairs[8, 1] = "";
@@ -352,8 +350,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                 System.Windows.Forms.MessageBox.Show("ゲームパッドを確認して、[接続確認]ボタンをクリックしてください", title + "　　ゲームパッド異常", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             }
             if (GamepadCheckPending) {
-                bool fm = GamepadInput.Init();
-                if (!fm) {
+                if (!GamepadInput.Init()) {
                     GamepadStarted = false;
                     System.Windows.Forms.MessageBox.Show("ゲームパッドが認識できません", title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 } else {
