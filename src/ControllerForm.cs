@@ -16,7 +16,7 @@ public class ControllerForm : System.Windows.Forms.Form
     public const byte Down = 2;
     public new const byte Left = 3;
     public new const byte Right = 4;
-    public const byte StageStart = 0;
+    public const byte Stage = 0;
     private const byte Bst = 1;
     public const byte AutoTimer = 2;
     private const byte Ct1 = 3;
@@ -282,15 +282,15 @@ public class ControllerForm : System.Windows.Forms.Form
                 while (tableRow <= lastTableRow);
             }
 
-            if (Stt != 0 || Table[StageStart, 0] != 0)
+            if (Stt != 0 || Table[Stage, 0] != 0)
             {
-                if (Stt == 0 && Table[StageStart, 0] != 0)
+                if (Stt == 0 && Table[Stage, 0] != 0)
                     StTB.Text = "";
 
-                StTB.Text += Table[StageStart, 0] + ",";
+                StTB.Text += Table[Stage, 0] + ",";
                 StTB.Text += Table[DeltaPixels, selectedIndex] + ",";
                 StTB.Text += Table[PNw, selectedIndex].ToString() + "\r\n";
-                Stt = Table[StageStart, 0];
+                Stt = Table[Stage, 0];
             }
         }
 
@@ -330,7 +330,7 @@ public class ControllerForm : System.Windows.Forms.Form
                 }
             }
         }
-        else if (Table[StageStart, selectedIndex] == 0)
+        else if (Table[Stage, selectedIndex] == 0)
         {
             Table[DeltaPixels, selectedIndex] = 0;
             return;
@@ -342,7 +342,7 @@ public class ControllerForm : System.Windows.Forms.Form
         }
 
         bool brake = false;
-        switch (Table[StageStart, selectedIndex])
+        switch (Table[Stage, selectedIndex])
         {
             case 0:
             {
@@ -355,17 +355,17 @@ public class ControllerForm : System.Windows.Forms.Form
 
                     if (Table[dSZ, selectedIndex] < 0)
                     {
-                        Table[StageStart, selectedIndex] = 60;
+                        Table[Stage, selectedIndex] = 60;
                     }
                     else
                     {
-                        Table[StageStart, selectedIndex] = 10;
+                        Table[Stage, selectedIndex] = 10;
                     }
                 }
                 else
                 {
                     Table[DeltaPixels, selectedIndex] = 0;
-                    Table[StageStart, selectedIndex] = 0;
+                    Table[Stage, selectedIndex] = 0;
                 }
 
                 break;
@@ -379,12 +379,12 @@ public class ControllerForm : System.Windows.Forms.Form
                     Table[P1S, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = Config[d1d, selectedIndex];
                     Table[Ct2, selectedIndex] = Config[T1w, selectedIndex];
-                    Table[StageStart, selectedIndex] = 10;
+                    Table[Stage, selectedIndex] = 10;
                 }
                 else
                 {
                     Table[DeltaPixels, selectedIndex] = 0;
-                    Table[StageStart, selectedIndex] = 0;
+                    Table[Stage, selectedIndex] = 0;
                     Table[AutoTimer, selectedIndex] = 0;
                 }
 
@@ -397,13 +397,13 @@ public class ControllerForm : System.Windows.Forms.Form
                 {
                     Table[Ct2, selectedIndex]--;
                     if (Table[Ct2, selectedIndex] <= 0)
-                        Table[StageStart, selectedIndex] = 20;
+                        Table[Stage, selectedIndex] = 20;
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
                 else
                 {
                     Table[DeltaPixels, selectedIndex] = 0;
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                 }
 
@@ -417,7 +417,7 @@ public class ControllerForm : System.Windows.Forms.Form
                     Table[Ct1, selectedIndex]--;
                     if (Table[Ct1, selectedIndex] <= 0)
                     {
-                        Table[StageStart, selectedIndex] = 30;
+                        Table[Stage, selectedIndex] = 30;
                         Table[PAc, selectedIndex] = Table[PNw, selectedIndex];
                     }
 
@@ -425,7 +425,7 @@ public class ControllerForm : System.Windows.Forms.Form
                 }
                 else
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
@@ -444,13 +444,13 @@ public class ControllerForm : System.Windows.Forms.Form
                         Table[DeltaPixels, selectedIndex] = Table[dSZ, selectedIndex];
                         if (Table[dSZ, selectedIndex] <= 0)
                             Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 60;
+                        Table[Stage, selectedIndex] = 60;
                     }
 
                     if (Table[DeltaPixels, selectedIndex] > Config[Max, selectedIndex])
                     {
                         Table[DeltaPixels, selectedIndex] = Config[Max, selectedIndex];
-                        Table[StageStart, selectedIndex] = 50;
+                        Table[Stage, selectedIndex] = 50;
                         Table[PMx, selectedIndex] = Table[PNw, selectedIndex];
                     }
                 }
@@ -473,7 +473,7 @@ public class ControllerForm : System.Windows.Forms.Form
                         Table[DeltaPixels, selectedIndex] = Table[dSZ, selectedIndex];
                         if (Table[dSZ, selectedIndex] <= 0)
                             Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 60;
+                        Table[Stage, selectedIndex] = 60;
                     }
                 }
                 else
@@ -490,12 +490,12 @@ public class ControllerForm : System.Windows.Forms.Form
                 if (on)
                 {
                     Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                    Table[StageStart, selectedIndex] = 60;
+                    Table[Stage, selectedIndex] = 60;
                 }
                 else
                 {
                     Table[PBk, selectedIndex] = Table[PNw, selectedIndex];
-                    Table[StageStart, selectedIndex] = 90;
+                    Table[Stage, selectedIndex] = 90;
                     Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
 
                     if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[d1d, selectedIndex])
@@ -503,7 +503,7 @@ public class ControllerForm : System.Windows.Forms.Form
                         Table[DeltaPixels, selectedIndex] = (short)(Table[dSE, selectedIndex] - Config[d1d, selectedIndex]);
                         if (Table[DeltaPixels, selectedIndex] < 0)
                             Table[DeltaPixels, selectedIndex] = 0;
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                 }
@@ -515,7 +515,7 @@ public class ControllerForm : System.Windows.Forms.Form
             {
                 if (on)
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
@@ -539,36 +539,36 @@ public class ControllerForm : System.Windows.Forms.Form
                         if (Table[dSZ, selectedIndex] <= 0)
                         {
                             Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                            Table[StageStart, selectedIndex] = 90;
+                            Table[Stage, selectedIndex] = 90;
                         }
                     }
 
                     Table[Ct2, selectedIndex] = (short)(Table[Ct2, selectedIndex] - Table[DeltaPixels, selectedIndex]);
 
-                    Table[StageStart, selectedIndex] = 85;
+                    Table[Stage, selectedIndex] = 85;
 
                     if (Table[dSZ, selectedIndex] <= 0)
                     {
                         Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 90;
+                        Table[Stage, selectedIndex] = 90;
                     }
 
                     if (Table[DeltaPixels, selectedIndex] <= Config[dSd, selectedIndex])
                     {
                         Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 90;
+                        Table[Stage, selectedIndex] = 90;
                     }
 
                     if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[dSd, selectedIndex])
                     {
                         Table[DeltaPixels, selectedIndex] = (short)(Table[dSE, selectedIndex] - Config[dSd, selectedIndex]);
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                 }
                 else
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
@@ -586,11 +586,11 @@ public class ControllerForm : System.Windows.Forms.Form
                     if (Table[Ct1, selectedIndex] <= 0)
                     {
                         Table[DeltaPixels, selectedIndex] = 0;
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                     else
-                        Table[StageStart, selectedIndex] = 92;
+                        Table[Stage, selectedIndex] = 92;
 
                     switch (selectedIndex)
                     {
@@ -599,7 +599,7 @@ public class ControllerForm : System.Windows.Forms.Form
                         {
                             if (Table[PNw, selectedIndex] <= Table[ScS, selectedIndex] + Config[d1d, selectedIndex])
                             {
-                                Table[StageStart, selectedIndex] = 1;
+                                Table[Stage, selectedIndex] = 1;
                                 Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                                 Table[DeltaPixels, selectedIndex] = 0;
                             }
@@ -612,7 +612,7 @@ public class ControllerForm : System.Windows.Forms.Form
                         {
                             if (Table[PNw, selectedIndex] >= (short)(Table[ScS, selectedIndex] - Config[d1d, selectedIndex]))
                             {
-                                Table[StageStart, selectedIndex] = 1;
+                                Table[Stage, selectedIndex] = 1;
                                 Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                                 Table[DeltaPixels, selectedIndex] = 0;
                             }
@@ -621,16 +621,16 @@ public class ControllerForm : System.Windows.Forms.Form
                         }
                     }
 
-                    if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[d1d, selectedIndex] && Table[StageStart, Middle] > 1)
+                    if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[d1d, selectedIndex] && Table[Stage, Middle] > 1)
                     {
                         Table[DeltaPixels, selectedIndex] = (short)(Table[dSE, selectedIndex] - Config[d1d, selectedIndex]);
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                 }
                 else
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
@@ -647,19 +647,19 @@ public class ControllerForm : System.Windows.Forms.Form
                     if (Table[Ct1, selectedIndex] <= 0)
                     {
                         Table[DeltaPixels, selectedIndex] = 0;
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                     else if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[d1d, selectedIndex])
                     {
                         Table[DeltaPixels, selectedIndex] = (short)(Table[dSE, selectedIndex] - Config[d1d, selectedIndex]);
-                        Table[StageStart, selectedIndex] = 1;
+                        Table[Stage, selectedIndex] = 1;
                         Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     }
                 }
                 else
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                 }
@@ -669,7 +669,7 @@ public class ControllerForm : System.Windows.Forms.Form
 
             default:
             {
-                Table[StageStart, selectedIndex] = 1;
+                Table[Stage, selectedIndex] = 1;
                 Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                 Table[DeltaPixels, selectedIndex] = 0;
                 break;
@@ -682,7 +682,7 @@ public class ControllerForm : System.Windows.Forms.Form
             {
                 case 0:
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                     break;
@@ -702,14 +702,14 @@ public class ControllerForm : System.Windows.Forms.Form
                         if (Table[dSZ, selectedIndex] <= 0)
                         {
                             Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                            Table[StageStart, selectedIndex] = 90;
+                            Table[Stage, selectedIndex] = 90;
                         }
                     }
 
                     if (Table[DeltaPixels, selectedIndex] <= Config[dSd, selectedIndex])
                     {
                         Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 90;
+                        Table[Stage, selectedIndex] = 90;
                     }
 
                     break;
@@ -720,7 +720,7 @@ public class ControllerForm : System.Windows.Forms.Form
                     if (Table[dSZ, selectedIndex] <= 0)
                     {
                         Table[DeltaPixels, selectedIndex] = Config[dSd, selectedIndex];
-                        Table[StageStart, selectedIndex] = 90;
+                        Table[Stage, selectedIndex] = 90;
                         break;
                     }
 
@@ -749,13 +749,13 @@ public class ControllerForm : System.Windows.Forms.Form
 
                     Table[DeltaPixels, selectedIndex] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[Ct2, selectedIndex] / 2.0));
                     Table[Ct2, selectedIndex] = (short)(Table[Ct2, selectedIndex] - Table[DeltaPixels, selectedIndex]);
-                    Table[StageStart, selectedIndex] = 85;
+                    Table[Stage, selectedIndex] = 85;
                     break;
                 }
 
                 default:
                 {
-                    Table[StageStart, selectedIndex] = 1;
+                    Table[Stage, selectedIndex] = 1;
                     Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
                     Table[DeltaPixels, selectedIndex] = 0;
                     break;
@@ -765,7 +765,7 @@ public class ControllerForm : System.Windows.Forms.Form
             if (Table[DeltaPixels, selectedIndex] > Table[dSE, selectedIndex] - Config[d1d, selectedIndex])
             {
                 Table[DeltaPixels, selectedIndex] = (short)(Table[dSE, selectedIndex] - Config[d1d, selectedIndex]);
-                Table[StageStart, selectedIndex] = 1;
+                Table[Stage, selectedIndex] = 1;
                 Table[PSp, selectedIndex] = Table[PNw, selectedIndex];
             }
         }

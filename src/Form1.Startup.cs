@@ -473,12 +473,12 @@ public partial class Form1 : Form
             // just above.
             Ini_Get();  
             byte b = 0;  
-            // The loop clears indexes 0 through 8, nine entries, so GamepadButtons and MapCounts
+            // The loop clears indexes 0 through 8, nine entries, so Lines and WaitCounts
             // need at least nine elements. The byte counter cannot overflow here.
             do  
             {  
-                GamepadButtons[b] = 0;  
-                MapCounts[b] = 0;  
+                Lines[b] = 0;  
+                WaitCounts[b] = 0;  
                 checked  
                 {  
                     ++b;  
@@ -525,8 +525,8 @@ public partial class Form1 : Form
         else  
         {  
             GamepadStarted = true;  
-            // Setting GamepadButtons[0] to 1 happens only when Init succeeds.
-            GamepadButtons[0] = 1;  
+            // Setting Lines[0] to 1 happens only when Init succeeds.
+            Lines[0] = 1;  
         }  
         // Timer1 is enabled whether or not a gamepad was found.
         Timer1.Enabled = true;  

@@ -18,20 +18,20 @@ public partial class Form1 : System.Windows.Forms.Form {
         byte i, q;
         byte gg;
         if (GamepadStarted) {
-            JustPressed = GamepadInput.St();
+            Pressed = GamepadInput.St();
         } else {
-            gg = (byte)(JustPressed.GetLength(0) - 1);
-            for (i = 0; i <= gg; i++) JustPressed[i] = false;
+            gg = (byte)(Pressed.GetLength(0) - 1);
+            for (i = 0; i <= gg; i++) Pressed[i] = false;
         }
-        if (!(ActionPending || JustPressed[0] || GamepadButtons[0] != 0 || ControllerForm.Table[0, 0] != 0)) { Busy = false; return; }
+        if (!(ActionPending || Pressed[0] || Lines[0] != 0 || ControllerForm.Table[0, 0] != 0)) { Busy = false; return; }
         Coordinates[3, 0] = Coordinates[1, 0];
         Coordinates[3, 1] = Coordinates[1, 1];
         Coordinates[1, 0] = (short)System.Windows.Forms.Cursor.Position.X;
         Coordinates[1, 1] = (short)System.Windows.Forms.Cursor.Position.Y;
-        Switches[0] = JustPressed[0]; Switches[1] = false; Switches[2] = false; Switches[3] = false; Switches[4] = false; Switches[5] = false; Switches[6] = false;
+        Switches[0] = Pressed[0]; Switches[1] = false; Switches[2] = false; Switches[3] = false; Switches[4] = false; Switches[5] = false; Switches[6] = false;
         q = 0;
-        for (i = 1; i <= JustPressed.GetLength(0) - 1; i++) {
-            if (JustPressed[i]) {
+        for (i = 1; i <= Pressed.GetLength(0) - 1; i++) {
+            if (Pressed[i]) {
                 Switches[GamepadButtonMap[GamepadSlot, i]] = true;
                 q += 1;
             }
@@ -55,37 +55,37 @@ public partial class Form1 : System.Windows.Forms.Form {
         Coordinates[2, 0] = tmp[0];
         Coordinates[2, 1] = tmp[1];
 
-        switch (GamepadButtons[0]) {
+        switch (Lines[0]) {
             case 0:
             case 1:
                 if (!Switches[0]) {
                     if (IsCursorAtTop && IsCursorAtLeft) {
-                        GamepadButtons[0] = 170;
+                        Lines[0] = 170;
                     } else if (IsCursorAtTop && IsCursorAtRight) {
-                        GamepadButtons[0] = 180;
+                        Lines[0] = 180;
                     } else if (IsCursorAtRight && IsCursorAtBottom) {
-                        GamepadButtons[0] = 190;
+                        Lines[0] = 190;
                     } else if (IsCursorAtLeft && IsCursorAtBottom) {
-                        GamepadButtons[0] = 200;
+                        Lines[0] = 200;
                     } else if (IsCursorAtTop) {
-                        GamepadButtons[0] = 110;
+                        Lines[0] = 110;
                     } else if (IsCursorAtBottom) {
-                        GamepadButtons[0] = 120;
+                        Lines[0] = 120;
                     } else if (IsCursorAtLeft) {
-                        GamepadButtons[0] = 130;
+                        Lines[0] = 130;
                     } else if (IsCursorAtRight) {
-                        GamepadButtons[0] = 140;
+                        Lines[0] = 140;
                     } else {
-                        GamepadButtons[0] = 0;
+                        Lines[0] = 0;
                     }
                 } else {
-                    GamepadButtons[0] = 10;
+                    Lines[0] = 10;
                     RunMouseButtonStates();
                 }
                 break;
             case 10:
-                if (!Switches[0] && ControllerForm.Table[0, 0] <= 1 && GamepadButtons[5] == 0 && GamepadButtons[6] == 0) {
-                    GamepadButtons[0] = 0;
+                if (!Switches[0] && ControllerForm.Table[0, 0] <= 1 && Lines[5] == 0 && Lines[6] == 0) {
+                    Lines[0] = 0;
                 } else {
                     RunMouseButtonStates();
                 }
@@ -103,75 +103,75 @@ public partial class Form1 : System.Windows.Forms.Form {
             case 110:
                 MessagePairs[1, 1] = "   Page Up:↑";
                 if (Switches[1]) {
-                    Logger.Print("Page Up"); MessagePairs[1, 0] = "[Page Up]"; MessagePairs[1, 1] = ""; MouseIndex = 0; GoToLine(112);
+                    Logger.Print("Page Up"); MessagePairs[1, 0] = "[Page Up]"; MessagePairs[1, 1] = ""; Entry = 0; GoToLine(112);
                 } else if (Switches[2] || Coordinates[3, 1] != Coordinates[1, 1] || Coordinates[3, 0] != Coordinates[1, 0]) {
-                    MessagePairs[1, 0] = ""; MessagePairs[1, 1] = ""; GamepadButtons[0] = 10;
+                    MessagePairs[1, 0] = ""; MessagePairs[1, 1] = ""; Lines[0] = 10;
                 } else if (IsCursorAtRight || IsCursorAtLeft) {
-                    MessagePairs[1, 0] = ""; MessagePairs[1, 1] = ""; GamepadButtons[0] = 0;
+                    MessagePairs[1, 0] = ""; MessagePairs[1, 1] = ""; Lines[0] = 0;
                 }
 
                 RunMouseButtonStates();
                 break;
             case 112:
             case 113:
-                if (Switches[1]) { GamepadButtons[0] = 113; MouseIndex = 0; IfWaitThen(Convert.ToInt32(PageUpDelay.Value), 110); }
-                else { MouseIndex = 0; GoToLine(110); }
+                if (Switches[1]) { Lines[0] = 113; Entry = 0; IfWaitThen(Convert.ToInt32(PageUpDelay.Value), 110); }
+                else { Entry = 0; GoToLine(110); }
                 RunMouseButtonStates();
                 MessagePairs[1, 0] = "";
                 break;
             case 120:
                 MessagePairs[2, 1] = "Page Down:↓";
                 if (Switches[2]) {
-                    Logger.Print("Page Down"); MessagePairs[2, 1] = ""; MessagePairs[2, 0] = "[Page Down]"; MouseIndex = 0; GoToLine(122);
+                    Logger.Print("Page Down"); MessagePairs[2, 1] = ""; MessagePairs[2, 0] = "[Page Down]"; Entry = 0; GoToLine(122);
                 } else if (Switches[1] || Coordinates[3, 1] != Coordinates[1, 1] || Coordinates[3, 0] != Coordinates[1, 0]) {
-                    MessagePairs[2, 0] = ""; MessagePairs[2, 1] = ""; GamepadButtons[0] = 10;
+                    MessagePairs[2, 0] = ""; MessagePairs[2, 1] = ""; Lines[0] = 10;
                 } else if (IsCursorAtRight || IsCursorAtLeft) {
-                    MessagePairs[2, 0] = ""; MessagePairs[2, 1] = ""; GamepadButtons[0] = 0;
+                    MessagePairs[2, 0] = ""; MessagePairs[2, 1] = ""; Lines[0] = 0;
                 }
                 RunMouseButtonStates();
                 break;
             case 122:
             case 123:
-                if (Switches[2]) { GamepadButtons[0] = 123; MouseIndex = 0; IfWaitThen(Convert.ToInt32(PageDownDelay.Value), 120); }
-                else { MouseIndex = 0; GoToLine(120); }
+                if (Switches[2]) { Lines[0] = 123; Entry = 0; IfWaitThen(Convert.ToInt32(PageDownDelay.Value), 120); }
+                else { Entry = 0; GoToLine(120); }
                 RunMouseButtonStates();
                 MessagePairs[2, 0] = "";
                 break;
             case 130:
                 MessagePairs[3, 1] = "←キー:←";
                 if (Switches[3]) {
-                    Logger.Print("Left Arrow"); MessagePairs[3, 0] = "[←キー]"; MouseIndex = 0; GoToLine(132);
+                    Logger.Print("Left Arrow"); MessagePairs[3, 0] = "[←キー]"; Entry = 0; GoToLine(132);
                 } else if (Switches[4] || Coordinates[3, 1] != Coordinates[1, 1] || Coordinates[3, 0] != Coordinates[1, 0]) {
-                    MessagePairs[3, 0] = ""; MessagePairs[3, 1] = ""; GamepadButtons[0] = 10;
+                    MessagePairs[3, 0] = ""; MessagePairs[3, 1] = ""; Lines[0] = 10;
                 } else if (IsCursorAtTop || IsCursorAtBottom) {
-                    MessagePairs[3, 0] = ""; MessagePairs[3, 1] = ""; GamepadButtons[0] = 0;
+                    MessagePairs[3, 0] = ""; MessagePairs[3, 1] = ""; Lines[0] = 0;
                 }
                 RunMouseButtonStates();
                 break;
             case 132:
             case 133:
                 MessagePairs[3, 1] = "←キー:←";
-                if (Switches[3]) { GamepadButtons[0] = 133; MouseIndex = 0; IfWaitThen(Convert.ToInt32(LeftArrowDelay.Value), 130); }
-                else { MouseIndex = 0; GoToLine(130); }
+                if (Switches[3]) { Lines[0] = 133; Entry = 0; IfWaitThen(Convert.ToInt32(LeftArrowDelay.Value), 130); }
+                else { Entry = 0; GoToLine(130); }
                 RunMouseButtonStates();
                 MessagePairs[3, 0] = "";
                 break;
             case 140:
                 MessagePairs[4, 1] = "→キー:→";
                 if (Switches[4]) {
-                    Logger.Print("Right Arrow"); MessagePairs[4, 0] = "[→キー]"; MouseIndex = 0; GoToLine(142);
+                    Logger.Print("Right Arrow"); MessagePairs[4, 0] = "[→キー]"; Entry = 0; GoToLine(142);
                 } else if (Switches[3] || Coordinates[3, 0] != Coordinates[1, 0] || Coordinates[3, 1] != Coordinates[1, 1]) {
-                    MessagePairs[4, 0] = ""; MessagePairs[4, 1] = ""; GamepadButtons[0] = 10;
+                    MessagePairs[4, 0] = ""; MessagePairs[4, 1] = ""; Lines[0] = 10;
                 } else if (IsCursorAtTop || IsCursorAtLeft) {
-                    MessagePairs[4, 0] = ""; MessagePairs[4, 1] = ""; GamepadButtons[0] = 0;
+                    MessagePairs[4, 0] = ""; MessagePairs[4, 1] = ""; Lines[0] = 0;
                 }
                 RunMouseButtonStates();
                 break;
             case 142:
             case 143:
                 MessagePairs[4, 1] = "→キー:→";
-                if (Switches[4]) { GamepadButtons[0] = 143; MouseIndex = 0; IfWaitThen(Convert.ToInt32(RightArrowDelay.Value), 140); }
-                else { MouseIndex = 0; GoToLine(140); }
+                if (Switches[4]) { Lines[0] = 143; Entry = 0; IfWaitThen(Convert.ToInt32(RightArrowDelay.Value), 140); }
+                else { Entry = 0; GoToLine(140); }
                 RunMouseButtonStates();
                 MessagePairs[4, 0] = "";
                 break;
@@ -183,10 +183,10 @@ public partial class Form1 : System.Windows.Forms.Form {
                         MessagePairs[7, 1] = "";
                         Logger.Print("Ctrl Down");
                         CtrlLocked = true;
-                        GamepadButtons[0] = 172;
+                        Lines[0] = 172;
                     } else if (Switches[4] || Switches[2] || !(IsCursorAtLeft && IsCursorAtTop)) {
                         MessagePairs[7, 1] = "";
-                        GamepadButtons[0] = 10;
+                        Lines[0] = 10;
                     }
                 } else if (CtrlLocked) {
                     MessagePairs[7, 1] = "   Ctrlロック解除:←";
@@ -194,20 +194,20 @@ public partial class Form1 : System.Windows.Forms.Form {
                         MessagePairs[7, 0] = ""; MessagePairs[7, 1] = "";
                         Logger.Print("Ctrl Up");
                         CtrlLocked = false;
-                        GamepadButtons[0] = 172;
+                        Lines[0] = 172;
                     } else if (Switches[4] || Switches[2] || !(IsCursorAtLeft && IsCursorAtTop)) {
                         MessagePairs[7, 1] = "";
-                        GamepadButtons[0] = 10;
+                        Lines[0] = 10;
                     }
                 }
                 RunMouseButtonStates();
                 break;
             case 172:
-                if (!Switches[3]) GamepadButtons[0] = 170;
+                if (!Switches[3]) Lines[0] = 170;
                 RunMouseButtonStates();
                 break;
             case 179:
-                GamepadButtons[0] = 10;
+                Lines[0] = 10;
                 break;
             case 180:
                 if (!ShiftLocked) {
@@ -216,10 +216,10 @@ public partial class Form1 : System.Windows.Forms.Form {
                     if (Switches[4]) {
                         Logger.Print("Shift Down");
                         ShiftLocked = true;
-                        GamepadButtons[0] = 182;
+                        Lines[0] = 182;
                     } else if (Switches[3] || Switches[2] || !(IsCursorAtRight && IsCursorAtTop)) {
                         MessagePairs[8, 1] = "";
-                        GamepadButtons[0] = 10;
+                        Lines[0] = 10;
                     }
                 } else if (ShiftLocked) {
                     MessagePairs[8, 1] = "Shiftロック解除:→";
@@ -227,59 +227,59 @@ public partial class Form1 : System.Windows.Forms.Form {
                         MessagePairs[8, 0] = ""; MessagePairs[8, 1] = "";
                         Logger.Print("Shift Up");
                         ShiftLocked = false;
-                        GamepadButtons[0] = 182;
+                        Lines[0] = 182;
                     } else if (Switches[3] || Switches[2] || !(IsCursorAtRight && IsCursorAtTop)) {
                         MessagePairs[8, 1] = "";
-                        GamepadButtons[0] = 10;
+                        Lines[0] = 10;
                     }
                 }
                 RunMouseButtonStates();
                 break;
             case 182:
-                if (!Switches[4]) GamepadButtons[0] = 180;
+                if (!Switches[4]) Lines[0] = 180;
                 RunMouseButtonStates();
                 break;
             case 189:
-                GamepadButtons[0] = 10;
+                Lines[0] = 10;
                 break;
             case 190:
                 MessagePairs[9, 1] = "デスクトップ/Windows:↓→";
                 if (Switches[2] || Switches[4]) {
                     Logger.Print("Win Down");
-                    GamepadButtons[0] = 192;
+                    Lines[0] = 192;
                 } else if (Switches[3] || Switches[1] || !(IsCursorAtRight && IsCursorAtBottom)) {
                     MessagePairs[9, 0] = "";
                     MessagePairs[9, 1] = "";
-                    GamepadButtons[0] = 10;
+                    Lines[0] = 10;
                 }
                 RunMouseButtonStates();
                 break;
             case 192:
                 Logger.Print("D");
-                GamepadButtons[0] = 194;
+                Lines[0] = 194;
                 break;
             case 194:
                 Logger.Print("Win Up");
-                if (!Switches[2] && !Switches[4]) GamepadButtons[0] = 190;
+                if (!Switches[2] && !Switches[4]) Lines[0] = 190;
                 RunMouseButtonStates();
                 break;
             case 199:
-                GamepadButtons[0] = 10;
+                Lines[0] = 10;
                 break;
             case 200:
                 MessagePairs[10, 1] = " - - - ";
                 if (Switches[2] || Switches[3]) {
                     MessagePairs[10, 1] = "";
-                    GamepadButtons[0] = 200;
+                    Lines[0] = 200;
                 } else if (Switches[0] || !(IsCursorAtLeft && IsCursorAtBottom)) {
                     MessagePairs[10, 0] = "";
                     MessagePairs[10, 1] = "";
-                    GamepadButtons[0] = 10;
+                    Lines[0] = 10;
                 }
                 RunMouseButtonStates();
                 break;
             case 209:
-                GamepadButtons[0] = 10;
+                Lines[0] = 10;
                 break;
         }
         if (CtrlLocked) {

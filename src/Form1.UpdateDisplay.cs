@@ -36,9 +36,9 @@ public partial class Form1 : Form
         {
             for (var i = 1; i <= 4; i++)
                 LabelMG[i].Text = Convert.ToString(ControllerForm.Table[0, i]);
-            LabelMG[0].Text = Convert.ToString(GamepadButtons[0]);
-            LabelMG[5].Text = Convert.ToString(GamepadButtons[5]);
-            LabelMG[6].Text = Convert.ToString(GamepadButtons[6]);
+            LabelMG[0].Text = Convert.ToString(Lines[0]);
+            LabelMG[5].Text = Convert.ToString(Lines[5]);
+            LabelMG[6].Text = Convert.ToString(Lines[6]);
         }
 
         // modifier
@@ -70,7 +70,7 @@ public partial class Form1 : Form
         // メインタブ表示 #################################################  Start
 
         // 垂直型パッド表示
-        if (GamepadButtons[6] >= 20 & GamepadButtons[6] <= 29)
+        if (Lines[6] >= 20 & Lines[6] <= 29)
         {
             LabelMMWl.BackColor = Color.LawnGreen;
             LabelMMWl.ForeColor = Color.Black;
@@ -90,7 +90,7 @@ public partial class Form1 : Form
 
         // デジタル表示
         var md = new byte[5];
-        if (GamepadButtons[0] <= 10 | (30 <= GamepadButtons[0] & GamepadButtons[0] < 40))
+        if (Lines[0] <= 10 | (30 <= Lines[0] & Lines[0] < 40))
         {
             switch (Math.Sign(Coordinates[2, 0]))
             {
@@ -113,7 +113,7 @@ public partial class Form1 : Form
             }
 
         }
-        if (GamepadButtons[0] <= 10)
+        if (Lines[0] <= 10)
         {
             switch (Math.Sign(Coordinates[2, 1]))
             {
@@ -137,7 +137,7 @@ public partial class Form1 : Form
         }
 
 
-        if (GamepadButtons[6] >= 20 & GamepadButtons[6] <= 29)
+        if (Lines[6] >= 20 & Lines[6] <= 29)
         {
             md[1] = 0;
             md[2] = 0;
@@ -249,7 +249,7 @@ public partial class Form1 : Form
             }
 
             // アナログパッド ボタン表示
-            switch (GamepadButtons[5])
+            switch (Lines[5])
             {
                 case 10:
                 case 11:
@@ -351,7 +351,7 @@ public partial class Form1 : Form
             }
 
             // 下段左スティック ボタン表示
-            switch (GamepadButtons[6])
+            switch (Lines[6])
             {
                 case 10:
                 case 11:
@@ -640,7 +640,7 @@ public partial class Form1 : Form
             }
 
             // 回転表示
-            switch (GamepadButtons[0])
+            switch (Lines[0])
             {
                 case 110:
                 case 111:
@@ -812,7 +812,7 @@ public partial class Form1 : Form
         else if (TP == TabPageB)
         {
 
-            switch (GamepadButtons[5])
+            switch (Lines[5])
             {
                 case 10:
                 case 11:
@@ -913,7 +913,7 @@ public partial class Form1 : Form
                     }
             }
 
-            switch (GamepadButtons[6])
+            switch (Lines[6])
             {
                 case 10:
                 case 11:
@@ -1015,7 +1015,7 @@ public partial class Form1 : Form
             }
 
             // 入力表示
-            switch (GamepadButtons[5])
+            switch (Lines[5])
             {
                 case 10:
                     {
@@ -1199,7 +1199,7 @@ public partial class Form1 : Form
                     }
             }
 
-            switch (GamepadButtons[6])
+            switch (Lines[6])
             {
                 case 10:
                 case 11:
@@ -1316,7 +1316,7 @@ public partial class Form1 : Form
             }
 
             // 下段2つ同時押しなし
-            if ((GamepadButtons[5] + GamepadButtons[6]) == 0)
+            if ((Lines[5] + Lines[6]) == 0)
             {
                 NudB00.BackColor = Color.Black;
                 NudB00.ForeColor = Color.LawnGreen;
@@ -1679,7 +1679,7 @@ public partial class Form1 : Form
         else if (TP == TabPageS)
         {
             // 回転表示
-            switch (GamepadButtons[0])
+            switch (Lines[0])
             {
                 case 110:
                 case 111:
@@ -1979,7 +1979,7 @@ public partial class Form1 : Form
                     }
             }
 
-            switch (GamepadButtons[0])
+            switch (Lines[0])
             {
                 case 113:
                     {
@@ -2072,7 +2072,7 @@ public partial class Form1 : Form
             {
                 for (var i = 1; i <= LabelGu.GetLength(0) - 1; i++)
                 {
-                    if (JustPressed[i] == true)
+                    if (Pressed[i] == true)
                     {
                         LabelGu[i].BackColor = Color.LawnGreen;
                         LabelGu[i].ForeColor = Color.Black;
@@ -2100,7 +2100,7 @@ public partial class Form1 : Form
             {
                 for (var i = 1; i <= LabelG2.GetLength(0) - 1; i++)
                 {
-                    if (JustPressed[i] == true)
+                    if (Pressed[i] == true)
                     {
                         LabelG2[i].BackColor = Color.LawnGreen;
                         LabelG2[i].ForeColor = Color.Black;
@@ -2127,9 +2127,9 @@ public partial class Form1 : Form
             }
             else if (RadioButtonGsS3.Checked)
             {
-                for (var i = 1; i <= JustPressed.GetLength(0) - 1; i++)
+                for (var i = 1; i <= Pressed.GetLength(0) - 1; i++)
                 {
-                    if (JustPressed[i] == true)
+                    if (Pressed[i] == true)
                     {
                         LabelG3[i].BackColor = Color.LawnGreen;
                         LabelG3[i].ForeColor = Color.Black;

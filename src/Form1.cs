@@ -17,12 +17,12 @@ public partial class Form1 : Form
         BottomPanelDefault, ScreenKeyFlag, eSpanel, ShortcutDefaultPending, eGpanel, GamepadDefaultPending, eGinit,
         GamepadCheckPending, eMouse, sBpanel, sPpanel, sGpanel, sEpanel, Mask, msgShown, CtrlLocked, ShiftLocked,
         MouseLeftLocked, readmeopen, GamepadStarted, IsCursorAtLeft, IsCursorAtTop, IsCursorAtRight, IsCursorAtBottom;
-    internal byte AthleteIndex, DebugCount, MouseIndex, GamepadSlot;
-    internal short[] ScreenCoords, CursorCoords, PanelMMd, MapCounts;
+    internal byte AthleteIndex, DebugCount, Entry, GamepadSlot;
+    internal short[] ScreenCoords, CursorCoords, PanelMMd, WaitCounts;
     internal short PanelMMtop, PanelMMleft;
     internal short[,] Coordinates;
-    internal bool[] JustPressed, Switches;
-    internal byte[] GamepadButtons;
+    internal bool[] Pressed, Switches;
+    internal byte[] Lines;
     internal byte[,] GamepadButtonMap;
     internal string[,] MessagePairs, msgPrev;
     internal Label[] msgL;
@@ -82,10 +82,10 @@ public partial class Form1 : Form
         this.ScreenCoords = new short[5];
         this.CursorCoords = new short[5];
         this.Coordinates = new short[5, 2];
-        this.JustPressed = new bool[9];
+        this.Pressed = new bool[9];
         this.Switches = new bool[9];
-        this.GamepadButtons = new byte[9];
-        this.MapCounts = new short[9];
+        this.Lines = new byte[9];
+        this.WaitCounts = new short[9];
         this.MessagePairs = new string[11, 2];
         this.msgPrev = new string[11, 2];
         this.msgShown = false;

@@ -51,7 +51,7 @@ public class ButtonTests
             Assert.Equal(new[] { "Shift + Up" }, Ui.Output(() => Ui.Tick(form, Ui.Up)));
             Assert.Empty(Hold(form, Ui.B1, 1));
             Assert.Equal(new[] { "Left Down", "Left Up" }, Hold(form, Ui.B1, 45));
-            Assert.Equal(0, form.GamepadButtons[5]);
+            Assert.Equal(0, form.Lines[5]);
             // The arrow mode waits NudB14 before the Shift+arrow mode, not NudB15.
             form.NudB14.Value = 1;
             Hold(form, Ui.B1, 25);

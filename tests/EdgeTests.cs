@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
-/// <summary>Timer1_Tick's screen edges and corners (GamepadButtons[0]), and the six-input stop.</summary>
+/// <summary>Timer1_Tick's screen edges and corners (Lines[0]), and the six-input stop.</summary>
 public class EdgeTests
 {
     /// <summary>Pushes the cursor against the edge at (x, y) and lets go, then holds the pad.</summary>
@@ -42,7 +42,7 @@ public class EdgeTests
         Ui.With(form =>
         {
             Assert.Empty(At(form, 640, 0, Ui.Up, Ui.Down, 5));
-            Assert.Equal(10, form.GamepadButtons[0]);
+            Assert.Equal(10, form.Lines[0]);
             Assert.Equal("", form.MessagePairs[1, 1]);
             Assert.True(Cursor.Position.Y > 0);
         });

@@ -20,7 +20,7 @@ public class EngineTests
             engine.ProcessChannel(ControllerForm.Up);
             short step = ControllerForm.Table[ControllerForm.DeltaPixels, ControllerForm.Up];
             y -= step;
-            seen.Add(ControllerForm.Table[ControllerForm.StageStart, ControllerForm.Up] + ":" + step);
+            seen.Add(ControllerForm.Table[ControllerForm.Stage, ControllerForm.Up] + ":" + step);
         }
         return seen;
     }

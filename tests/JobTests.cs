@@ -66,7 +66,7 @@ public class JobTests
             Assert.Equal(new[] { 3, 0, 0, 3, 3, 3, 3, 7, 11, 15 }, steps.GetRange(0, 10));
             Assert.Equal(60, steps[23]);
             Assert.Equal(640, Cursor.Position.X);
-            Assert.Equal(50, ControllerForm.Table[ControllerForm.StageStart, ControllerForm.Up]);
+            Assert.Equal(50, ControllerForm.Table[ControllerForm.Stage, ControllerForm.Up]);
             Assert.Equal(Color.LawnGreen, form.LabelPy5.BackColor);
         });
     }
