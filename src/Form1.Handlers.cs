@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 public partial class Form1 : Form
 {
-    private void GripRadioButtons_CheckedChanged(object sender, EventArgs e)
+    private void MapRadioButtons_CheckedChanged(object sender, EventArgs e)
     {
         ActionPending = true;
         eGpanel = true;

@@ -537,9 +537,9 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// The gamepad tab: which type of gamepad is used (GamepadSlot, 1 to 3) and, for every type,
+    /// The gamepad tab: which type of gamepad is used (GamepadType, 1 to 3) and, for every type,
     /// which function each input gives (GamepadButtonMap[type, input], the Switches index that
-    /// Timer1_Tick sets). The grid GripRadioButtons[input, function] shows the checked type's map.
+    /// Timer1_Tick sets). The grid MapRadioButtons[input, function] shows the checked type's map.
     /// </summary>
     public void ApplyGamepadSettings(AboutAction what)
     {
@@ -557,11 +557,11 @@ public partial class Form1 : System.Windows.Forms.Form
                 {
                     for (j = 0; j <= 6; j++)
                     {
-                        GripRadioButtons[i, j] = new RadioButton();
-                        GripRadioButtons[i, j].Location = new Point(head[j].Left - pnl[i].Left, 0);
-                        GripRadioButtons[i, j].Size = new Size(head[j].Width, pnl[i].Height);
-                        GripRadioButtons[i, j].CheckedChanged += GripRadioButtons_CheckedChanged;
-                        pnl[i].Controls.Add(GripRadioButtons[i, j]);
+                        MapRadioButtons[i, j] = new RadioButton();
+                        MapRadioButtons[i, j].Location = new Point(head[j].Left - pnl[i].Left, 0);
+                        MapRadioButtons[i, j].Size = new Size(head[j].Width, pnl[i].Height);
+                        MapRadioButtons[i, j].CheckedChanged += MapRadioButtons_CheckedChanged;
+                        pnl[i].Controls.Add(MapRadioButtons[i, j]);
                     }
                 }
                 ApplyGamepadSettings(AboutAction.Set_default_value);
@@ -574,7 +574,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 }
                 RadioButtonGsS1.Checked = true;
                 // No type is 0, so update takes the checked type as a new one and shows its map.
-                GamepadSlot = 0;
+                GamepadType = 0;
                 ApplyGamepadSettings(AboutAction.update);
                 break;
             case AboutAction.Read_Ini_file_n_setup:
@@ -584,11 +584,11 @@ public partial class Form1 : System.Windows.Forms.Form
                         GamepadButtonMap[k, i] = (byte)ini.GetI(sec, skey + Conversions.ToString(k) + "-" + Conversions.ToString(i), i <= 6 ? i : 0);
                 }
                 typ[ini.GetI(sec, skey + "0-0", 1)].Checked = true;
-                GamepadSlot = 0;
+                GamepadType = 0;
                 ApplyGamepadSettings(AboutAction.update);
                 break;
             case AboutAction.Write_to_Ini_file:
-                ini.Write(sec, skey + "0-0", Conversions.ToString(GamepadSlot));
+                ini.Write(sec, skey + "0-0", Conversions.ToString(GamepadType));
                 for (k = 1; k <= 3; k++)
                 {
                     for (i = 1; i <= 14; i++)
@@ -601,11 +601,11 @@ public partial class Form1 : System.Windows.Forms.Form
                     k = 2;
                 else if (RadioButtonGsS3.Checked)
                     k = 3;
-                if (k != GamepadSlot)
+                if (k != GamepadType)
                 {
-                    GamepadSlot = k;
+                    GamepadType = k;
                     for (i = 1; i <= 14; i++)
-                        GripRadioButtons[i, GamepadButtonMap[k, i]].Checked = true;
+                        MapRadioButtons[i, GamepadButtonMap[k, i]].Checked = true;
                 }
                 else
                 {
@@ -613,7 +613,7 @@ public partial class Form1 : System.Windows.Forms.Form
                     {
                         for (j = 0; j <= 6; j++)
                         {
-                            if (GripRadioButtons[i, j].Checked)
+                            if (MapRadioButtons[i, j].Checked)
                                 GamepadButtonMap[k, i] = j;
                         }
                     }

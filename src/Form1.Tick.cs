@@ -32,7 +32,7 @@ public partial class Form1 : System.Windows.Forms.Form {
         q = 0;
         for (i = 1; i <= Pressed.GetLength(0) - 1; i++) {
             if (Pressed[i]) {
-                Switches[GamepadButtonMap[GamepadSlot, i]] = true;
+                Switches[GamepadButtonMap[GamepadType, i]] = true;
                 q += 1;
             }
         }

@@ -17,7 +17,7 @@ public partial class Form1 : Form
         BottomPanelDefault, ScreenKeyFlag, eSpanel, ShortcutDefaultPending, eGpanel, GamepadDefaultPending, eGinit,
         GamepadCheckPending, eMouse, sBpanel, sPpanel, sGpanel, sEpanel, Mask, msgShown, CtrlLocked, ShiftLocked,
         MouseLeftLocked, readmeopen, GamepadStarted, IsCursorAtLeft, IsCursorAtTop, IsCursorAtRight, IsCursorAtBottom;
-    internal byte AthleteIndex, DebugCount, Entry, GamepadSlot;
+    internal byte AthleteIndex, DebugCount, Entry, GamepadType;
     internal short[] ScreenCoords, CursorCoords, PanelMMd, WaitCounts;
     internal short PanelMMtop, PanelMMleft;
     internal short[,] Coordinates;
@@ -26,7 +26,7 @@ public partial class Form1 : Form
     internal byte[,] GamepadButtonMap;
     internal string[,] MessagePairs, msgPrev;
     internal Label[] msgL;
-    internal RadioButton[,] GripRadioButtons;
+    internal RadioButton[,] MapRadioButtons;
     internal Process HelperProcess;
     internal System.Threading.Mutex objmutex;
     internal System.Drawing.Point MousePoint;
@@ -95,7 +95,7 @@ public partial class Form1 : Form
         this.MouseLeftLocked = false;
         this.msgL = new Label[9];
         this.GamepadButtonMap = new byte[4, 15];
-        this.GripRadioButtons = new RadioButton[15, 7];
+        this.MapRadioButtons = new RadioButton[15, 7];
         this.readmeopen = false;
         this.DebugCount = 0;
         this.HelperProcess = new Process();

@@ -206,8 +206,8 @@ public class JobTests
             form.TabControl1.SelectedTab = form.TabPageG;
             form.RadioButtonGsS2.Checked = true;
             Assert.True(form.RadioButtonG2.Checked);
-            Assert.Equal(2, form.GamepadSlot);
-            form.GripRadioButtons[5, 6].Checked = true;
+            Assert.Equal(2, form.GamepadType);
+            form.MapRadioButtons[5, 6].Checked = true;
             Ui.Tick(form, Ui.Centre);
             List<string> lines = Ui.Output(() =>
             {
@@ -222,7 +222,7 @@ public class JobTests
             Ui.Tick(form, Ui.Centre);
             Assert.True(form.RadioButtonGsS1.Checked);
             for (int i = 1; i <= 14; i++)
-                Assert.True(form.GripRadioButtons[i, i <= 6 ? i : 0].Checked);
+                Assert.True(form.MapRadioButtons[i, i <= 6 ? i : 0].Checked);
             Assert.Equal(5, form.GamepadButtonMap[2, 5]);
         });
     }
@@ -240,7 +240,7 @@ public class JobTests
             form.EnableOptionCheckBox.Checked = false;
             form.LeftArrowDelay.Value = 35;
             form.RadioButtonGsS3.Checked = true;
-            form.GripRadioButtons[7, 3].Checked = true;
+            form.MapRadioButtons[7, 3].Checked = true;
             Ui.Tick(form, Ui.Centre);
             Ui.Output(form.Close);
             Ui.Dispose(form);
@@ -254,7 +254,7 @@ public class JobTests
                 Assert.True(form.CheckBoxB24.Checked);
                 Assert.Equal(35, form.LeftArrowDelay.Value);
                 Assert.True(form.RadioButtonGsS3.Checked);
-                Assert.True(form.GripRadioButtons[7, 3].Checked);
+                Assert.True(form.MapRadioButtons[7, 3].Checked);
                 Assert.Equal(3, form.GamepadButtonMap[3, 7]);
             }
             finally

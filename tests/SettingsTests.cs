@@ -21,9 +21,9 @@ public class SettingsTests
             Assert.True(form.EnableOptionCheckBox.Checked);
             Assert.Equal(new decimal[] { 10, 10, 10, 10 }, new[] { form.PageUpDelay, form.PageDownDelay, form.LeftArrowDelay, form.RightArrowDelay }.Select(n => n.Value));
             Assert.True(form.RadioButtonGsS1.Checked && form.RadioButtonG1.Checked);
-            Assert.Equal(1, form.GamepadSlot);
+            Assert.Equal(1, form.GamepadType);
             for (int i = 1; i <= 14; i++)
-                Assert.True(form.GripRadioButtons[i, i <= 6 ? i : 0].Checked);
+                Assert.True(form.MapRadioButtons[i, i <= 6 ? i : 0].Checked);
         });
     }
 
