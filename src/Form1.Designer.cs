@@ -630,7 +630,7 @@ public partial class Form1 : Form
 		LabelGpN = new Label();
 		LabelGpY = new Label();
 		ButtonGck = new Button();
-		GroupBoxTwo = new GroupBox();
+		GroupBoxG = new GroupBox();
 		RadioButtonG1 = new RadioButton();
 		RadioButtonG2 = new RadioButton();
 		RadioButtonG3 = new RadioButton();
@@ -851,7 +851,7 @@ public partial class Form1 : Form
 		LeftArrowDelay = new NumericUpDown();
 		Label42 = new Label();
 		RightArrowDelay = new NumericUpDown();
-		EnableOptionCheckBox = new CheckBox();
+		SameDelayCheckBox = new CheckBox();
 		ButtonSdflt = new Button();
 		GroupBoxGsS = new GroupBox();
 		PanelGsS1 = new Panel();
@@ -909,7 +909,7 @@ public partial class Form1 : Form
 		PanelGs13 = new Panel();
 		LabelG3GA = new Label();
 		PanelGs14 = new Panel();
-		GeneralNoLabel = new Label();
+		LabelGsGpN = new Label();
 		LabelGsGpY = new Label();
 		ButtonGsck = new Button();
 		ButtonGdflt = new Button();
@@ -1105,7 +1105,7 @@ public partial class Form1 : Form
 		TabPageInst.Controls.Add(LabelGpN);
 		TabPageInst.Controls.Add(LabelGpY);
 		TabPageInst.Controls.Add(ButtonGck);
-		TabPageInst.Controls.Add(GroupBoxTwo);
+		TabPageInst.Controls.Add(GroupBoxG);
 		TabPageInst.Controls.Add(LabelB11);
 		TabPageInst.Controls.Add(LabelB12);
 		TabPageInst.Controls.Add(LabelB13);
@@ -1245,7 +1245,7 @@ public partial class Form1 : Form
 		// 
 		TabPageG.Controls.Add(GroupBoxGsS);
 		TabPageG.Controls.Add(GroupBoxGs);
-		TabPageG.Controls.Add(GeneralNoLabel);
+		TabPageG.Controls.Add(LabelGsGpN);
 		TabPageG.Controls.Add(LabelGsGpY);
 		TabPageG.Controls.Add(ButtonGsck);
 		TabPageG.Controls.Add(ButtonGdflt);
@@ -1374,15 +1374,15 @@ public partial class Form1 : Form
 		ButtonGck.Text = "接続確認";
 		ButtonGck.Click += ButtonGck_Click;
 		// 
-		// GroupBoxTwo
+		// GroupBoxG
 		// 
-		GroupBoxTwo.Controls.Add(RadioButtonG1);
-		GroupBoxTwo.Controls.Add(RadioButtonG2);
-		GroupBoxTwo.Controls.Add(RadioButtonG3);
-		GroupBoxTwo.Location = new Point(210, 44);
-		GroupBoxTwo.Name = "GroupBoxTwo";
-		GroupBoxTwo.Size = new Size(240, 48);
-		GroupBoxTwo.Text = "タイプ";
+		GroupBoxG.Controls.Add(RadioButtonG1);
+		GroupBoxG.Controls.Add(RadioButtonG2);
+		GroupBoxG.Controls.Add(RadioButtonG3);
+		GroupBoxG.Location = new Point(210, 44);
+		GroupBoxG.Name = "GroupBoxG";
+		GroupBoxG.Size = new Size(240, 48);
+		GroupBoxG.Text = "タイプ";
 		// 
 		// RadioButtonG1
 		// 
@@ -3022,7 +3022,7 @@ public partial class Form1 : Form
 		GroupBoxS2.Controls.Add(LeftArrowDelay);
 		GroupBoxS2.Controls.Add(Label42);
 		GroupBoxS2.Controls.Add(RightArrowDelay);
-		GroupBoxS2.Controls.Add(EnableOptionCheckBox);
+		GroupBoxS2.Controls.Add(SameDelayCheckBox);
 		GroupBoxS2.Location = new Point(8, 206);
 		GroupBoxS2.Name = "GroupBoxS2";
 		GroupBoxS2.Size = new Size(400, 150);
@@ -3080,12 +3080,12 @@ public partial class Form1 : Form
 		RightArrowDelay.Name = "RightArrowDelay";
 		RightArrowDelay.Size = new Size(64, 20);
 		// 
-		// EnableOptionCheckBox
+		// SameDelayCheckBox
 		// 
-		EnableOptionCheckBox.AutoSize = true;
-		EnableOptionCheckBox.Location = new Point(200, 22);
-		EnableOptionCheckBox.Name = "EnableOptionCheckBox";
-		EnableOptionCheckBox.Text = "全て同じ";
+		SameDelayCheckBox.AutoSize = true;
+		SameDelayCheckBox.Location = new Point(200, 22);
+		SameDelayCheckBox.Name = "SameDelayCheckBox";
+		SameDelayCheckBox.Text = "全て同じ";
 		// 
 		// ButtonSdflt
 		// 
@@ -3558,13 +3558,13 @@ public partial class Form1 : Form
 		PanelGs14.Name = "PanelGs14";
 		PanelGs14.Size = new Size(272, 18);
 		// 
-		// GeneralNoLabel
+		// LabelGsGpN
 		// 
-		GeneralNoLabel.Location = new Point(460, 12);
-		GeneralNoLabel.Name = "GeneralNoLabel";
-		GeneralNoLabel.Size = new Size(60, 20);
-		GeneralNoLabel.Text = "未接続";
-		GeneralNoLabel.TextAlign = ContentAlignment.MiddleCenter;
+		LabelGsGpN.Location = new Point(460, 12);
+		LabelGsGpN.Name = "LabelGsGpN";
+		LabelGsGpN.Size = new Size(60, 20);
+		LabelGsGpN.Text = "未接続";
+		LabelGsGpN.TextAlign = ContentAlignment.MiddleCenter;
 		// 
 		// LabelGsGpY
 		// 

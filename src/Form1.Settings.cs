@@ -118,11 +118,11 @@ public partial class Form1 : System.Windows.Forms.Form
                     nud[i].Enabled = true; nud[i].Value = dv[i];
                 }
 
-                EnableOptionCheckBox.Checked = true;
+                SameDelayCheckBox.Checked = true;
                 ApplySSettings(AboutAction.update);
                 break;
             case AboutAction.Write_to_Ini_file:
-                if (EnableOptionCheckBox.Checked)
+                if (SameDelayCheckBox.Checked)
                     p = 1;
                 else
                     p = 0;
@@ -133,7 +133,7 @@ public partial class Form1 : System.Windows.Forms.Form
             case AboutAction.Read_Ini_file_n_setup:
                 {
                     p = ini.GetI(sec, skey + "1-" + Conversions.ToString(0), 1);
-                    EnableOptionCheckBox.Checked = p == 1;
+                    SameDelayCheckBox.Checked = p == 1;
                     for (i = 0; i <= nud.GetLength(0) - 1; i++)
                     {
                         nud[i].Enabled = true; nud[i].Value = ini.GetI(sec, skey + "1-" + Conversions.ToString(i + 1), dv[i]);
@@ -144,7 +144,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 }
 
             case AboutAction.update:
-                if (EnableOptionCheckBox.Checked)
+                if (SameDelayCheckBox.Checked)
                 {
                     for (i = 1; i <= nud.GetLength(0) - 1; i++)
                     {
@@ -179,7 +179,7 @@ public partial class Form1 : System.Windows.Forms.Form
     private void ButtonBdflt_Click(object sender, EventArgs e)
     {
         ActionPending = true;
-        BottomPanelDefault = true;
+        BPanelDefaultPending = true;
     }
 
     private void ApplyPSettings(AboutAction what)
@@ -411,7 +411,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         if (!Mask)
         {
-            ActionPending = true; PanelDefaultPending = true;
+            ActionPending = true; PPanelDefaultPending = true;
         }
     }
 
@@ -428,7 +428,7 @@ public partial class Form1 : System.Windows.Forms.Form
         My.MyProject.Forms.Form2.Opacity = Conversions.ToDouble(decimal.Divide(NudBmsg.Value, 100M));
     }
 
-    private void ButtonBc1_Click(object sender, EventArgs e)
+    private void ButtonSc_Click(object sender, EventArgs e)
     {
         MessageBox.Show("未対応です", title, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
@@ -444,7 +444,7 @@ public partial class Form1 : System.Windows.Forms.Form
         ShortcutDefaultPending = true;
     }
 
-    private void CBS1_CheckedChanged(object sender, EventArgs e)
+    private void SameDelayCheckBox_CheckedChanged(object sender, EventArgs e)
     {
         ActionPending = true;
         eSpanel = true;
@@ -465,7 +465,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void RadioButtonG1_CheckedChanged(object sender, EventArgs e)
     {
-        foreach (RadioButton btn in GroupBoxTwo.Controls)
+        foreach (RadioButton btn in GroupBoxG.Controls)
         {
             if (btn.Checked)
             {

@@ -18,13 +18,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc94 != null)
             {
-                _ButtonSc94.Click -= ButtonBc1_Click;
+                _ButtonSc94.Click -= ButtonSc_Click;
             }
 
             _ButtonSc94 = value;
             if (_ButtonSc94 != null)
             {
-                _ButtonSc94.Click += ButtonBc1_Click;
+                _ButtonSc94.Click += ButtonSc_Click;
             }
         }
     }
@@ -42,13 +42,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc92 != null)
             {
-                _ButtonSc92.Click -= ButtonBc1_Click;
+                _ButtonSc92.Click -= ButtonSc_Click;
             }
 
             _ButtonSc92 = value;
             if (_ButtonSc92 != null)
             {
-                _ButtonSc92.Click += ButtonBc1_Click;
+                _ButtonSc92.Click += ButtonSc_Click;
             }
         }
     }
@@ -66,13 +66,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonScA3 != null)
             {
-                _ButtonScA3.Click -= ButtonBc1_Click;
+                _ButtonScA3.Click -= ButtonSc_Click;
             }
 
             _ButtonScA3 = value;
             if (_ButtonScA3 != null)
             {
-                _ButtonScA3.Click += ButtonBc1_Click;
+                _ButtonScA3.Click += ButtonSc_Click;
             }
         }
     }
@@ -90,13 +90,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonScA2 != null)
             {
-                _ButtonScA2.Click -= ButtonBc1_Click;
+                _ButtonScA2.Click -= ButtonSc_Click;
             }
 
             _ButtonScA2 = value;
             if (_ButtonScA2 != null)
             {
-                _ButtonScA2.Click += ButtonBc1_Click;
+                _ButtonScA2.Click += ButtonSc_Click;
             }
         }
     }
@@ -114,13 +114,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc71 != null)
             {
-                _ButtonSc71.Click -= ButtonBc1_Click;
+                _ButtonSc71.Click -= ButtonSc_Click;
             }
 
             _ButtonSc71 = value;
             if (_ButtonSc71 != null)
             {
-                _ButtonSc71.Click += ButtonBc1_Click;
+                _ButtonSc71.Click += ButtonSc_Click;
             }
         }
     }
@@ -138,13 +138,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc81 != null)
             {
-                _ButtonSc81.Click -= ButtonBc1_Click;
+                _ButtonSc81.Click -= ButtonSc_Click;
             }
 
             _ButtonSc81 = value;
             if (_ButtonSc81 != null)
             {
-                _ButtonSc81.Click += ButtonBc1_Click;
+                _ButtonSc81.Click += ButtonSc_Click;
             }
         }
     }
@@ -162,13 +162,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc84 != null)
             {
-                _ButtonSc84.Click -= ButtonBc1_Click;
+                _ButtonSc84.Click -= ButtonSc_Click;
             }
 
             _ButtonSc84 = value;
             if (_ButtonSc84 != null)
             {
-                _ButtonSc84.Click += ButtonBc1_Click;
+                _ButtonSc84.Click += ButtonSc_Click;
             }
         }
     }
@@ -186,13 +186,13 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             if (_ButtonSc73 != null)
             {
-                _ButtonSc73.Click -= ButtonBc1_Click;
+                _ButtonSc73.Click -= ButtonSc_Click;
             }
 
             _ButtonSc73 = value;
             if (_ButtonSc73 != null)
             {
-                _ButtonSc73.Click += ButtonBc1_Click;
+                _ButtonSc73.Click += ButtonSc_Click;
             }
         }
     }
@@ -364,27 +364,27 @@ public partial class Form1 : System.Windows.Forms.Form
             _Label177 = value;
         }
     }
-    private CheckBox _EnableOptionCheckBox;
+    private CheckBox _SameDelayCheckBox;
 
-    internal virtual CheckBox EnableOptionCheckBox
+    internal virtual CheckBox SameDelayCheckBox
     {
         [DebuggerNonUserCode()]
         get
         {
-            return _EnableOptionCheckBox;
+            return _SameDelayCheckBox;
         }
         [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
         set
         {
-            if (_EnableOptionCheckBox != null)
+            if (_SameDelayCheckBox != null)
             {
-                _EnableOptionCheckBox.CheckedChanged -= CBS1_CheckedChanged;
+                _SameDelayCheckBox.CheckedChanged -= SameDelayCheckBox_CheckedChanged;
             }
 
-            _EnableOptionCheckBox = value;
-            if (_EnableOptionCheckBox != null)
+            _SameDelayCheckBox = value;
+            if (_SameDelayCheckBox != null)
             {
-                _EnableOptionCheckBox.CheckedChanged += CBS1_CheckedChanged;
+                _SameDelayCheckBox.CheckedChanged += SameDelayCheckBox_CheckedChanged;
             }
         }
     }
@@ -476,20 +476,20 @@ public partial class Form1 : System.Windows.Forms.Form
             }
         }
     }
-    private GroupBox _GroupBoxTwo;
+    private GroupBox _GroupBoxG;
 
-    internal virtual GroupBox GroupBoxTwo
+    internal virtual GroupBox GroupBoxG
     {
         [DebuggerNonUserCode()]
         get
         {
-            return _GroupBoxTwo;
+            return _GroupBoxG;
         }
         [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
         set
         {
 
-            _GroupBoxTwo = value;
+            _GroupBoxG = value;
         }
     }
     private RadioButton _RadioButtonG3;
@@ -564,20 +564,20 @@ public partial class Form1 : System.Windows.Forms.Form
             }
         }
     }
-    private Label _GeneralNoLabel;
+    private Label _LabelGsGpN;
 
-    internal virtual Label GeneralNoLabel
+    internal virtual Label LabelGsGpN
     {
         [DebuggerNonUserCode()]
         get
         {
-            return _GeneralNoLabel;
+            return _LabelGsGpN;
         }
         [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
         set
         {
 
-            _GeneralNoLabel = value;
+            _LabelGsGpN = value;
         }
     }
     private Label _LabelGsGpY;

@@ -325,13 +325,13 @@ public partial class Form1 : System.Windows.Forms.Form {
                 if (!Mask) ApplyPSettings(AboutAction.update);
                 ePpanel = false;
             }
-            if (PanelDefaultPending) {
+            if (PPanelDefaultPending) {
                 if (!Mask) { ApplyPSettings(AboutAction.Set_default_value); ApplyPSettings(AboutAction.update); }
-                PanelDefaultPending = false;
+                PPanelDefaultPending = false;
             }
-            if (BottomPanelDefault) {
+            if (BPanelDefaultPending) {
                 ApplyBSettings(AboutAction.Set_default_value);
-                BottomPanelDefault = false;
+                BPanelDefaultPending = false;
             }
             if (eGpanel) {
                 ApplyGamepadSettings(AboutAction.update);

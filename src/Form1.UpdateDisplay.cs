@@ -2024,8 +2024,8 @@ public partial class Form1 : Form
         {
             if (GamepadStarted == false)
             {
-                GeneralNoLabel.ForeColor = Color.Black;
-                GeneralNoLabel.BackColor = Color.LawnGreen;
+                LabelGsGpN.ForeColor = Color.Black;
+                LabelGsGpN.BackColor = Color.LawnGreen;
                 LabelGsGpY.ForeColor = Color.LightGray;
                 LabelGsGpY.BackColor = Color.Transparent;
                 ButtonGsck.Enabled = true;
@@ -2033,8 +2033,8 @@ public partial class Form1 : Form
             }
             else
             {
-                GeneralNoLabel.ForeColor = Color.LightGray;
-                GeneralNoLabel.BackColor = Color.Transparent;
+                LabelGsGpN.ForeColor = Color.LightGray;
+                LabelGsGpN.BackColor = Color.Transparent;
                 LabelGsGpY.ForeColor = Color.Black;
                 LabelGsGpY.BackColor = Color.LawnGreen;
                 ButtonGsck.Enabled = false;

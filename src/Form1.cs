@@ -13,8 +13,8 @@ public partial class Form1 : Form
     internal string title, prog, vers, CopyrightNotice, url, BuildTag, inifn;
     internal Label ReadyLabel;
     internal Button CloseButton, btnmin;
-    internal bool Busy, DebugMode, GamepadFaulted, ActionPending, eExit, eMinimized, ePpanel, PanelDefaultPending, eBpanel,
-        BottomPanelDefault, ScreenKeyFlag, eSpanel, ShortcutDefaultPending, eGpanel, GamepadDefaultPending, eGinit,
+    internal bool Busy, DebugMode, GamepadFaulted, ActionPending, eExit, eMinimized, ePpanel, PPanelDefaultPending, eBpanel,
+        BPanelDefaultPending, ScreenKeyFlag, eSpanel, ShortcutDefaultPending, eGpanel, GamepadDefaultPending, eGinit,
         GamepadCheckPending, eMouse, sBpanel, sPpanel, sGpanel, sEpanel, Mask, msgShown, CtrlLocked, ShiftLocked,
         MouseLeftLocked, readmeopen, GamepadStarted, IsCursorAtLeft, IsCursorAtTop, IsCursorAtRight, IsCursorAtBottom;
     internal byte AthleteIndex, DebugCount, Entry, GamepadType;
@@ -61,9 +61,9 @@ public partial class Form1 : Form
         this.eExit = false;
         this.eMinimized = false;
         this.ePpanel = false;
-        this.PanelDefaultPending = false;
+        this.PPanelDefaultPending = false;
         this.eBpanel = false;
-        this.BottomPanelDefault = false;
+        this.BPanelDefaultPending = false;
         this.ScreenKeyFlag = false;
         this.eSpanel = false;
         this.ShortcutDefaultPending = false;

@@ -26,7 +26,7 @@ public class EdgeTests
     {
         Ui.With(form =>
         {
-            form.EnableOptionCheckBox.Checked = false;
+            form.SameDelayCheckBox.Checked = false;
             NumericUpDown[] delays = { form.PageUpDelay, form.PageDownDelay, form.LeftArrowDelay, form.RightArrowDelay };
             foreach (NumericUpDown other in delays)
                 other.Value = 50;

@@ -182,12 +182,12 @@ public class JobTests
         Ui.With(form =>
         {
             form.TabControl1.SelectedTab = form.TabPageS;
-            form.EnableOptionCheckBox.Checked = false;
+            form.SameDelayCheckBox.Checked = false;
             Ui.Tick(form, Ui.Centre);
             Assert.True(form.RightArrowDelay.Enabled);
             form.PageUpDelay.Value = 40;
             form.RightArrowDelay.Value = 20;
-            form.EnableOptionCheckBox.Checked = true;
+            form.SameDelayCheckBox.Checked = true;
             Ui.Tick(form, Ui.Centre);
             Assert.Equal(40, form.RightArrowDelay.Value);
             Assert.False(form.RightArrowDelay.Enabled);
@@ -237,7 +237,7 @@ public class JobTests
             form.NudPx5.Value = 8;
             form.NudB21.Value = 4;
             form.CheckBoxB24.Checked = true;
-            form.EnableOptionCheckBox.Checked = false;
+            form.SameDelayCheckBox.Checked = false;
             form.LeftArrowDelay.Value = 35;
             form.RadioButtonGsS3.Checked = true;
             form.MapRadioButtons[7, 3].Checked = true;

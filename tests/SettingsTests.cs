@@ -18,7 +18,7 @@ public class SettingsTests
                 new[] { form.NudB00, form.NudB11, form.NudB12, form.NudB13, form.NudB14, form.NudB15, form.NudB21, form.NudB22,
                         form.NudB23, form.NudB24, form.NudB25, form.NudBKrUD, form.NudBKrLR, form.NudBKr1, form.NudBmsg }.Select(n => n.Value));
             Assert.False(form.CheckBoxB12.Checked || form.CheckBoxB25.Checked);
-            Assert.True(form.EnableOptionCheckBox.Checked);
+            Assert.True(form.SameDelayCheckBox.Checked);
             Assert.Equal(new decimal[] { 10, 10, 10, 10 }, new[] { form.PageUpDelay, form.PageDownDelay, form.LeftArrowDelay, form.RightArrowDelay }.Select(n => n.Value));
             Assert.True(form.RadioButtonGsS1.Checked && form.RadioButtonG1.Checked);
             Assert.Equal(1, form.GamepadType);
