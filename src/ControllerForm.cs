@@ -153,35 +153,35 @@ public class ControllerForm : System.Windows.Forms.Form
                 Table[i, j] = 0;
         }
 
-        Table[12, 1] = (short)Screen.PrimaryScreen.Bounds.Top;
-        Table[12, 2] = (short)Screen.PrimaryScreen.Bounds.Bottom;
-        Table[12, 3] = (short)Screen.PrimaryScreen.Bounds.Left;
-        Table[12, 4] = (short)Screen.PrimaryScreen.Bounds.Right;
+        Table[ScS, Up] = (short)Screen.PrimaryScreen.Bounds.Top;
+        Table[ScS, Down] = (short)Screen.PrimaryScreen.Bounds.Bottom;
+        Table[ScS, Left] = (short)Screen.PrimaryScreen.Bounds.Left;
+        Table[ScS, Right] = (short)Screen.PrimaryScreen.Bounds.Right;
 
-        Table[16, 1] = (short)Screen.PrimaryScreen.WorkingArea.Top;
-        Table[16, 2] = (short)Screen.PrimaryScreen.WorkingArea.Bottom;
-        Table[16, 3] = (short)Screen.PrimaryScreen.WorkingArea.Left;
-        Table[16, 4] = (short)Screen.PrimaryScreen.WorkingArea.Right;
+        Table[SWa, Up] = (short)Screen.PrimaryScreen.WorkingArea.Top;
+        Table[SWa, Down] = (short)Screen.PrimaryScreen.WorkingArea.Bottom;
+        Table[SWa, Left] = (short)Screen.PrimaryScreen.WorkingArea.Left;
+        Table[SWa, Right] = (short)Screen.PrimaryScreen.WorkingArea.Right;
 
-        if (Config[6, 0] == 0)
+        if (Config[Sla, Middle] == 0)
         {
-            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 1] / 100.0));
-            Config[7, 2] = (short)Math.Round(Table[12, 2] - Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 2] / 100.0));
-            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 3] / 100.0));
-            Config[7, 4] = (short)Math.Round(Table[12, 4] - Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 4] / 100.0));
+            Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Up] / 100.0));
+            Config[SlZ, Down] = (short)Math.Round(Table[ScS, Down] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Down] / 100.0));
+            Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Left] / 100.0));
+            Config[SlZ, Right] = (short)Math.Round(Table[ScS, Right] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Right] / 100.0));
         }
         else
         {
-            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 2] - Table[16, 1]) * Config[6, 1] / 100.0) + Table[16, 1]);
-            Config[7, 2] = (short)Math.Round(Table[16, 2] - Microsoft.VisualBasic.Conversion.Int(Table[16, 2] * Config[6, 2] / 100.0));
-            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 4] - Table[16, 3]) * Config[6, 3] / 100.0) + Table[16, 3]);
-            Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
+            Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Down] - Table[SWa, Up]) * Config[Sla, Up] / 100.0) + Table[SWa, Up]);
+            Config[SlZ, Down] = (short)Math.Round(Table[SWa, Down] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Down] * Config[Sla, Down] / 100.0));
+            Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Right] - Table[SWa, Left]) * Config[Sla, Left] / 100.0) + Table[SWa, Left]);
+            Config[SlZ, Right] = (short)Math.Round(Table[SWa, Right] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Right] * Config[Sla, Right] / 100.0));
         }
 
         for (i = 0; i <= 4; i++)
-            Table[0, i] = 0;
+            Table[Stage, i] = 0;
 
-        Table[2, 0] = 0;
+        Table[AutoTimer, Middle] = 0;
     }
 
     public short[] ComputeOffsets()
@@ -189,71 +189,71 @@ public class ControllerForm : System.Windows.Forms.Form
         byte i;
         var offsets = new short[2];
 
-        if (Table[2, 0] == 0)
+        if (Table[AutoTimer, Middle] == 0)
         {
-            Table[12, 1] = (short)Screen.PrimaryScreen.Bounds.Top;
-            Table[12, 2] = (short)Screen.PrimaryScreen.Bounds.Bottom;
-            Table[12, 3] = (short)Screen.PrimaryScreen.Bounds.Left;
-            Table[12, 4] = (short)Screen.PrimaryScreen.Bounds.Right;
+            Table[ScS, Up] = (short)Screen.PrimaryScreen.Bounds.Top;
+            Table[ScS, Down] = (short)Screen.PrimaryScreen.Bounds.Bottom;
+            Table[ScS, Left] = (short)Screen.PrimaryScreen.Bounds.Left;
+            Table[ScS, Right] = (short)Screen.PrimaryScreen.Bounds.Right;
 
-            Table[16, 1] = (short)Screen.PrimaryScreen.WorkingArea.Top;
-            Table[16, 2] = (short)Screen.PrimaryScreen.WorkingArea.Bottom;
-            Table[16, 3] = (short)Screen.PrimaryScreen.WorkingArea.Left;
-            Table[16, 4] = (short)Screen.PrimaryScreen.WorkingArea.Right;
+            Table[SWa, Up] = (short)Screen.PrimaryScreen.WorkingArea.Top;
+            Table[SWa, Down] = (short)Screen.PrimaryScreen.WorkingArea.Bottom;
+            Table[SWa, Left] = (short)Screen.PrimaryScreen.WorkingArea.Left;
+            Table[SWa, Right] = (short)Screen.PrimaryScreen.WorkingArea.Right;
 
-            if (Config[6, 0] == 0)
+            if (Config[Sla, Middle] == 0)
             {
-                Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 1] / 100.0));
-                Config[7, 2] = (short)Math.Round(Table[12, 2] - Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 2] / 100.0));
-                Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 3] / 100.0));
-                Config[7, 4] = (short)Math.Round(Table[12, 4] - Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 4] / 100.0));
+                Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Up] / 100.0));
+                Config[SlZ, Down] = (short)Math.Round(Table[ScS, Down] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Down] / 100.0));
+                Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Left] / 100.0));
+                Config[SlZ, Right] = (short)Math.Round(Table[ScS, Right] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Right] / 100.0));
             }
             else
             {
-                Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 2] - Table[16, 1]) * Config[6, 1] / 100.0) + Table[16, 1]);
-                Config[7, 2] = (short)Math.Round(Table[16, 2] - Microsoft.VisualBasic.Conversion.Int(Table[16, 2] * Config[6, 2] / 100.0));
-                Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 4] - Table[16, 3]) * Config[6, 3] / 100.0) + Table[16, 3]);
-                Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
+                Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Down] - Table[SWa, Up]) * Config[Sla, Up] / 100.0) + Table[SWa, Up]);
+                Config[SlZ, Down] = (short)Math.Round(Table[SWa, Down] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Down] * Config[Sla, Down] / 100.0));
+                Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Right] - Table[SWa, Left]) * Config[Sla, Left] / 100.0) + Table[SWa, Left]);
+                Config[SlZ, Right] = (short)Math.Round(Table[SWa, Right] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Right] * Config[Sla, Right] / 100.0));
             }
         }
 
         ProcessChannel(1);
 
-        short y0 = (short)(-1 * Table[13, 1]);
+        short y0 = (short)(-1 * Table[DeltaPixels, Up]);
         if (y0 == 0)
         {
             ProcessChannel(2);
-            y0 = Table[13, 2];
+            y0 = Table[DeltaPixels, Down];
         }
 
         ProcessChannel(3);
 
-        short x0 = (short)(-1 * Table[13, 3]);
+        short x0 = (short)(-1 * Table[DeltaPixels, Left]);
         if (x0 == 0)
         {
             ProcessChannel(4);
-            x0 = Table[13, 4];
+            x0 = Table[DeltaPixels, Right];
         }
 
         offsets[0] = x0;
         offsets[1] = y0;
 
-        Table[0, 0] = 0;
+        Table[Stage, Middle] = 0;
         for (i = 1; i <= 4; i++)
         {
-            if (Table[0, i] > Table[0, 0])
-                Table[0, 0] = Table[0, i];
+            if (Table[Stage, i] > Table[Stage, Middle])
+                Table[Stage, Middle] = Table[Stage, i];
         }
 
         if (My.MyProject.Forms.Form1.Switches[0])
         {
-            Table[1, 0] = 1;
-            Table[2, 0]++;
+            Table[Bst, Middle] = 1;
+            Table[AutoTimer, Middle]++;
         }
-        else if (Table[0, 0] == 0)
+        else if (Table[Stage, Middle] == 0)
         {
-            Table[1, 0] = 0;
-            Table[2, 0] = 0;
+            Table[Bst, Middle] = 0;
+            Table[AutoTimer, Middle] = 0;
         }
 
         if (Table[Disp, 0] == 1)
@@ -968,19 +968,19 @@ public class ControllerForm : System.Windows.Forms.Form
                 Config[i, j] = Convert.ToInt16(StK[i, j].Value);
         }
 
-        if (Config[6, 0] == 0)
+        if (Config[Sla, Middle] == 0)
         {
-            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 1] / 100.0));
-            Config[7, 2] = (short)Math.Round(Table[12, 2] - Microsoft.VisualBasic.Conversion.Int(Table[12, 2] * Config[6, 2] / 100.0));
-            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 3] / 100.0));
-            Config[7, 4] = (short)Math.Round(Table[12, 4] - Microsoft.VisualBasic.Conversion.Int(Table[12, 4] * Config[6, 4] / 100.0));
+            Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Up] / 100.0));
+            Config[SlZ, Down] = (short)Math.Round(Table[ScS, Down] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Down] * Config[Sla, Down] / 100.0));
+            Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Left] / 100.0));
+            Config[SlZ, Right] = (short)Math.Round(Table[ScS, Right] - Microsoft.VisualBasic.Conversion.Int(Table[ScS, Right] * Config[Sla, Right] / 100.0));
         }
         else
         {
-            Config[7, 1] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 2] - Table[16, 1]) * Config[6, 1] / 100.0) + Table[16, 1]);
-            Config[7, 2] = (short)Math.Round(Table[16, 2] - Microsoft.VisualBasic.Conversion.Int(Table[16, 2] * Config[6, 2] / 100.0));
-            Config[7, 3] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[12, 4] - Table[16, 3]) * Config[6, 3] / 100.0) + Table[16, 3]);
-            Config[7, 4] = (short)Math.Round(Table[16, 4] - Microsoft.VisualBasic.Conversion.Int(Table[16, 4] * Config[6, 4] / 100.0));
+            Config[SlZ, Up] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Down] - Table[SWa, Up]) * Config[Sla, Up] / 100.0) + Table[SWa, Up]);
+            Config[SlZ, Down] = (short)Math.Round(Table[SWa, Down] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Down] * Config[Sla, Down] / 100.0));
+            Config[SlZ, Left] = (short)Math.Round(Microsoft.VisualBasic.Conversion.Int((short)(Table[ScS, Right] - Table[SWa, Left]) * Config[Sla, Left] / 100.0) + Table[SWa, Left]);
+            Config[SlZ, Right] = (short)Math.Round(Table[SWa, Right] - Microsoft.VisualBasic.Conversion.Int(Table[SWa, Right] * Config[Sla, Right] / 100.0));
         }
 
         for (i = 0; i <= Config.GetLength(0) - 1; i++)
