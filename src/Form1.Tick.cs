@@ -14,14 +14,12 @@ public partial class Form1 : System.Windows.Forms.Form {
         Busy = true;
         LabelMGSt.BackColor = System.Drawing.Color.Black;
 
-        short[] tmp;
+        short[] offsets;
         byte i, q;
-        byte gg;
         if (GamepadStarted) {
             Pressed = GamepadInput.St();
         } else {
-            gg = (byte)(Pressed.GetLength(0) - 1);
-            for (i = 0; i <= gg; i++) Pressed[i] = false;
+            for (i = 0; i <= Pressed.GetLength(0) - 1; i++) Pressed[i] = false;
         }
         if (!(ActionPending || Pressed[0] || Lines[0] != 0 || ControllerForm.Table[0, 0] != 0)) { Busy = false; return; }
         Coordinates[3, 0] = Coordinates[1, 0];
@@ -40,8 +38,7 @@ public partial class Form1 : System.Windows.Forms.Form {
         if (Switches[3] && Switches[4]) { Switches[3] = false; Switches[4] = false; }
         if (q >= 6) {
             GamepadStarted = false; ActionPending = true; Logger.Print("Left Up"); Logger.Print("Right Up"); Logger.Print("Shift Up"); ShiftLocked = false; Logger.Print("Ctrl Up"); CtrlLocked = false;
-            gg = (byte)(Switches.GetLength(0) - 1);
-            for (i = 0; i <= gg; i++) Switches[i] = false;
+            for (i = 0; i <= Switches.GetLength(0) - 1; i++) Switches[i] = false;
         }
         IsCursorAtLeft = Coordinates[1, 0] == 0;
         IsCursorAtTop = Coordinates[1, 1] == 0;
@@ -51,9 +48,9 @@ public partial class Form1 : System.Windows.Forms.Form {
         CursorCoords[2] = Coordinates[1, 1];
         CursorCoords[3] = Coordinates[1, 0];
         CursorCoords[4] = Coordinates[1, 0];
-        tmp = My.MyProject.Forms.ControllerForm.ComputeOffsets();
-        Coordinates[2, 0] = tmp[0];
-        Coordinates[2, 1] = tmp[1];
+        offsets = My.MyProject.Forms.ControllerForm.ComputeOffsets();
+        Coordinates[2, 0] = offsets[0];
+        Coordinates[2, 1] = offsets[1];
 
         switch (Lines[0]) {
             case 0:
